@@ -106,4 +106,32 @@ namespace CSBase.OxoServiceWrapper
 			}
 		}
 	}
+
+	public class SetOXOSecuritySettingsInvoke
+	{
+		public object m_inner = null;
+
+		private const string SESSION_ID = "sessionId";
+		private const string OXO_SECURITY_SETTINGS = "oxoSecuritySettings";
+
+		public SetOXOSecuritySettingsInvoke(OxoServiceFactory factory)
+		{
+			string name = typeof(CSBase.OxoService.SetOXOSecuritySettingsInvoke).Name;
+			m_inner = factory.CreateInstance(name);
+		}
+
+		public string sessionId
+		{
+			set {
+				m_inner.GetType().GetProperty(SESSION_ID).SetValue(m_inner, value, null);
+			}
+		}
+
+		public OXOSecuritySettings oxoSecuritySettings
+		{
+			set {
+				m_inner.GetType().GetProperty(OXO_SECURITY_SETTINGS).SetValue(m_inner, value.m_inner, null);
+			}
+		}
+	}
 }
