@@ -10,7 +10,7 @@ namespace AdminCS
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.AutoDual), Guid("92155EA3-1158-4d9d-AF94-5D16B16DF261")]
 	[ComVisible(true)]
-	public class CLdapConnectorProperties : CSBase.CSData
+	public class CLdapConnectorProperties : CSData
 	{
 		#region Constructor
 		public CLdapConnectorProperties()
@@ -41,7 +41,7 @@ namespace AdminCS
 			// Only this constructor puts an entry under GLOBALNAME in the inherited property map.
 			// The other constructors leave that map as the base class sets it.
 			m_hProperties[GLOBALNAME] = 
-				new CSBase.CSPropertyString(" ", 1);
+				new CSPropertyString(" ", 1);
 		}
 		
 		public CLdapConnectorProperties(

@@ -16,6 +16,12 @@ namespace AdminCS {
 		public const int PROPERTY_NC    = 0;
 		public const int PROPERTY_READ  = 1;
 		public const int PROPERTY_WRITE = 2;
+		/// <summary>
+		/// The availability levels a user property is created with.
+		/// </summary>
+		public const int LEVEL_NONE = PROPERTY_NC;
+		public const int LEVEL_MINI = PROPERTY_READ;
+		public const int LEVEL_MAXI = PROPERTY_WRITE;
 
 		protected int  m_iAvailability;
 		protected bool m_bOptional;

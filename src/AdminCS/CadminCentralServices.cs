@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using AdminCS.adminServices;
+using AdminCS.AdminService;
 
 using CSBase;
 

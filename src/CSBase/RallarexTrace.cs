@@ -38,6 +38,15 @@ namespace CSBase
 			Verbose = 1
 		};
 		
+		/// <summary>
+		/// Levels under the names the administration classes pass to Trace(int, string).
+		/// </summary>
+		public static class TraceError
+		{
+			public const int TRACE_DEBUG = LEVEL_DEBUG;
+			public const int TRACE_ERROR = LEVEL_ERROR;
+		}
+
 		private Verbosity m_verbosity;
 
 		private ILogDelegate m_logDelegate;
@@ -287,5 +296,15 @@ namespace CSBase
                 m_Instance.m_strFileName = value;
             }
 		}
+	}
+
+	/// <summary>
+	/// Levels under the names the administration mapper passes to RallarexTrace.Trace(int, string).
+	/// </summary>
+	public static class TraceLevel
+	{
+		public const int Info = RallarexTrace.LEVEL_INFO;
+		public const int Error = RallarexTrace.LEVEL_ERROR;
+		public const int Fatal = RallarexTrace.LEVEL_CRITICAL_ERROR;
 	}
 }

@@ -498,4 +498,28 @@ namespace AdminCS.AdminService {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://xmlapi.lormevan.com/admin/types")]
+    public enum PwdStatus {
+
+        Default,
+
+        Configured,
+
+        ToChange,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://xmlapi.lormevan.com/admin/types")]
+    public enum License {
+
+        None,
+
+        Basic,
+
+        Premium,
+    }
 }
