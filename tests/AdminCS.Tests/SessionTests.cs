@@ -1,0 +1,73 @@
+using Xunit;
+
+namespace AdminCS.Tests
+{
+    [Collection("stand-in")]
+    public class SessionTests
+    {
+        [Fact]
+        public void Connect_DirectPortAndTheFallbackFromPortZero()
+        {
+            using (var admin = new CadminCentralServices())
+            {
+                int capabilities;
+                Assert.Equal(0, admin.SetConnectionParameters("127.0.0.1", 8892, 0));
+                Assert.Equal(0, admin.GetAdminCapabilities(out capabilities));
+                Assert.Equal(CSBase.ErrorDefinition.ADMIN_WEB_CAPABILITY, capabilities);
+            }
+            using (var admin = new CadminCentralServices())
+            {
+                Assert.Equal(0, admin.SetConnectionParameters("127.0.0.1", 0, 5000));
+                Assert.Equal(0, admin.SetDebugParameters(1));
+                Assert.Equal(0, admin.LoginAdmin(StandInFixture.Login, StandInFixture.Password));
+            }
+            using (var admin = new CadminCentralServices())
+                Assert.Equal(CSBase.ErrorDefinition.ACS_ADMIN_INVALID_INPUT_DATA, admin.SetConnectionParameters("", 8892, 0));
+        }
+
+        [Fact]
+        public void Capabilities_NoneWhenNothingListens()
+        {
+            using (var admin = new CadminCentralServices())
+            {
+                int capabilities;
+                Assert.Equal(0, admin.SetConnectionParameters("127.0.0.1", 8894, 2000));
+                Assert.Equal(0, admin.GetAdminCapabilities(out capabilities));
+                Assert.Equal(CSBase.ErrorDefinition.ADMIN_NO_CAPABILITY, capabilities);
+                Assert.Equal(CSBase.RallarexError.REJ_CS_CONNECTION_FAILED, admin.LoginAdmin(StandInFixture.Login, StandInFixture.Password));
+            }
+        }
+
+        [Fact]
+        public void ErrorTexts_TableCodesUnknownCodesAndServerLabels()
+        {
+            using (var admin = new CadminCentralServices())
+            {
+                string message;
+                Assert.Equal(0, admin.GetErrorMessageFromCode(-35, out message));
+                Assert.Equal("ERROR - ThePropertyIsReadOnly", message);
+                Assert.Equal(0, admin.GetErrorMessageFromCode(-4242, out message));
+                Assert.Equal("Unknown ERROR (-4242)", message);
+
+                admin.SetConnectionParameters("127.0.0.1", 8892, 0);
+                int code = admin.LoginAdmin("nobody", "x");
+                Assert.Equal(CSBase.ErrorDefinition.ACS_LOGIN_FAILED_UNKNOWN_USER, code);
+                admin.GetErrorMessageFromCode(code, out message);
+                Assert.Equal("ERROR - UnknownUser", message);
+            }
+        }
+
+        [Fact]
+        public void AdminSession_LoginLogoutAndTheirRefusals()
+        {
+            using (var admin = new CadminCentralServices())
+            {
+                admin.SetConnectionParameters("127.0.0.1", 8892, 0);
+                Assert.Equal(CSBase.RallarexError.REJ_INCORRECT_PASSWORD, admin.LoginAdmin(StandInFixture.Login, "wrong"));
+                Assert.Equal(0, admin.LoginAdmin(StandInFixture.Login, StandInFixture.Password));
+                Assert.Equal(0, admin.LogoutAdmin());
+                Assert.Equal(CSBase.ErrorDefinition.ACS_INVALID_SESSION_ID, admin.LogoutAdmin());
+            }
+        }
+    }
+}
