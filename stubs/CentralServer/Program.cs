@@ -3,7 +3,7 @@
 // client libraries run end to end. It keeps its state in memory and answers only what a caller
 // stored or its start options gave it.
 //
-//   mono CentralServer.exe [--port 8892] --admin LOGIN:PASSWORD [--admin LOGIN:PASSWORD ...]
+//   mono CentralServer.exe [--port 8892] [--release RELEASE] --admin LOGIN:PASSWORD [--admin ...]
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -15,6 +15,7 @@ namespace CentralServer
 		public int Port = 8892;
 		public Dictionary<string, string> Admins = new Dictionary<string, string>();
 		public string ApiVersion = "2.0";
+		public string Release = "";
 
 		public static StandInOptions Parse(string[] args)
 		{
@@ -29,6 +30,7 @@ namespace CentralServer
 						int colon = value.IndexOf(':');
 						options.Admins[value.Substring(0, colon)] = value.Substring(colon + 1);
 						break;
+					case "--release": options.Release = value; break;
 					default: throw new ArgumentException("Unknown option " + args[i]);
 				}
 			}
@@ -70,7 +72,7 @@ namespace CentralServer
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.Message);
-				Console.Error.WriteLine("usage: CentralServer.exe [--port 8892] --admin LOGIN:PASSWORD ...");
+				Console.Error.WriteLine("usage: CentralServer.exe [--port 8892] [--release RELEASE] --admin LOGIN:PASSWORD ...");
 				return 2;
 			}
 			using (new StandInServer(options))

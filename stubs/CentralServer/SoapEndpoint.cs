@@ -49,6 +49,12 @@ namespace CentralServer
 		/// </summary>
 		public void Serve(string service, Type proxy, object handler)
 		{
+			var importer = new SoapReflectionImporter();
+			foreach (SoapIncludeAttribute include in proxy.GetCustomAttributes(typeof(SoapIncludeAttribute), true))
+				importer.IncludeType(include.Type);
+			var mappings = new List<XmlMapping>();
+			var keys = new List<string>();
+			var works = new List<MethodInfo>();
 			foreach (MethodInfo method in proxy.GetMethods())
 			{
 				var rpc = (SoapRpcMethodAttribute)Attribute.GetCustomAttribute(method, typeof(SoapRpcMethodAttribute));
@@ -56,24 +62,23 @@ namespace CentralServer
 				if (rpc == null || work == null)
 					continue;
 
-				var importer = new SoapReflectionImporter();
-				foreach (SoapIncludeAttribute include in proxy.GetCustomAttributes(typeof(SoapIncludeAttribute), true))
-					importer.IncludeType(include.Type);
 				XmlReflectionMember[] inputs = method.GetParameters().Select(p => new XmlReflectionMember
 					{ MemberName = p.Name, MemberType = p.ParameterType, SoapAttributes = new SoapAttributes(p) }).ToArray();
 				XmlReflectionMember[] outputs = method.ReturnType == typeof(void) ? new XmlReflectionMember[0] : new[] { new XmlReflectionMember
 					{ MemberName = method.Name + "Result", MemberType = method.ReturnType, SoapAttributes = new SoapAttributes(method.ReturnTypeCustomAttributes) } };
-				// One FromMappings call per mapping: Mono refuses two mappings of the same key in one call.
-				XmlMembersMapping request = importer.ImportMembersMapping(method.Name, rpc.RequestNamespace, inputs, true, true, false, XmlMappingAccess.Read);
-				XmlMembersMapping response = importer.ImportMembersMapping(method.Name + "Response", rpc.ResponseNamespace, outputs, true, true, false, XmlMappingAccess.Write);
-				m_operations[service + " " + rpc.RequestNamespace + " " + method.Name] = new SoapOperation
-				{
-					Handler = work,
-					Target = handler,
-					Request = XmlSerializer.FromMappings(new XmlMapping[] { request })[0],
-					Response = XmlSerializer.FromMappings(new XmlMapping[] { response })[0],
-				};
+				string key = service + " " + rpc.RequestNamespace + " " + method.Name;
+				mappings.Add(importer.ImportMembersMapping(method.Name, rpc.RequestNamespace, inputs, true, true, false, XmlMappingAccess.Read));
+				mappings.Add(importer.ImportMembersMapping(method.Name + "Response", rpc.ResponseNamespace, outputs, true, true, false, XmlMappingAccess.Write));
+				// Mono keys members mappings by their member types; one FromMappings call takes
+				// them all once each is keyed by its operation.
+				mappings[mappings.Count - 2].SetKey(key + " request");
+				mappings[mappings.Count - 1].SetKey(key + " response");
+				keys.Add(key);
+				works.Add(work);
 			}
+			XmlSerializer[] serializers = XmlSerializer.FromMappings(mappings.ToArray());
+			for (int i = 0; i < keys.Count; i++)
+				m_operations[keys[i]] = new SoapOperation { Handler = works[i], Target = handler, Request = serializers[2 * i], Response = serializers[2 * i + 1] };
 		}
 
 		public void Start()

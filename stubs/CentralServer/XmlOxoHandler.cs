@@ -1,5 +1,6 @@
 // Part of the stand-in central server (see Program.cs): the XmlOxo service, API 2.x.
 using System;
+using System.Net.Sockets;
 using CSBase;
 using CSBase.OxoService;
 
@@ -43,6 +44,115 @@ namespace CentralServer
 				OXOTime = now,
 				OXODiffTime = (difference < 0 ? "-PT" : "PT") + Math.Abs(difference) + "S",
 			};
+		}
+
+		public OXOGlobalPropertiesResult getOXOGlobalProperties(string sessionId)
+		{
+			int code = m_state.Check(sessionId);
+			return new OXOGlobalPropertiesResult { status = Status(code), oxoGlobalProperties = code == 0 ? m_state.Globals : null };
+		}
+
+		/// <summary>
+		/// Stores the properties as sent, but for the release and the API version, which the
+		/// start gave and no write changes.
+		/// </summary>
+		public RallarexStatus setOXOGlobalProperties(OXOGlobalPropertiesInvoke invoke)
+		{
+			int code = m_state.Check(invoke.sessionId);
+			if (code == 0)
+			{
+				OXOGlobalProperties stored = invoke.oxoGlobalProperties;
+				stored.oxo_release = m_state.Globals.oxo_release;
+				stored.api_version = m_state.Globals.api_version;
+				m_state.Globals = stored;
+			}
+			return Status(code);
+		}
+
+		/// <summary>
+		/// The profile of a login name, or of the one user of a main number.
+		/// </summary>
+		public OXOuserProfileResult getOXOUserProfile(getOXOuserProfileInvoke invoke)
+		{
+			OXOuserProfile profile = null;
+			int code = m_state.Check(invoke.sessionId);
+			if (code == 0)
+				code = m_state.Find(invoke.loginName, out profile);
+			return new OXOuserProfileResult { status = Status(code), oxoUserProfile = profile };
+		}
+
+		/// <summary>
+		/// Creates or replaces the profile stored under the login name.
+		/// </summary>
+		public AdminStatus setOXOUserProfile(setOXOUserProfileInvoke invoke)
+		{
+			int code = m_state.Check(invoke.sessionId);
+			if (code == 0 && (invoke.oxoUserProfile == null || string.IsNullOrEmpty(invoke.loginName)))
+				code = RallarexError.REJ_INCORRECT_PARAMETERS;
+			if (code == 0)
+			{
+				m_state.Users.RemoveAll(u => u.loginName == invoke.loginName);
+				invoke.oxoUserProfile.loginName = invoke.loginName;
+				m_state.Users.Add(invoke.oxoUserProfile);
+			}
+			return new AdminStatus { status = Status(code) };
+		}
+
+		public GetOXOSecuritySettingsResult getOXOSecuritySettings(GetOXOSecuritySettingsInvoke invoke)
+		{
+			int code = m_state.Check(invoke.sessionId);
+			return new GetOXOSecuritySettingsResult { status = Status(code), oxoSecuritySettings = code == 0 ? m_state.Security : null };
+		}
+
+		public RallarexStatus setOXOSecuritySettings(SetOXOSecuritySettingsInvoke invoke)
+		{
+			int code = m_state.Check(invoke.sessionId);
+			if (code == 0)
+				m_state.Security = invoke.oxoSecuritySettings;
+			return Status(code);
+		}
+
+		public LDAPConnectorPropertiesResult getLDAPConnectorProperties(string sessionId)
+		{
+			int code = m_state.Check(sessionId);
+			return new LDAPConnectorPropertiesResult { status = Status(code), oxoLDAPConnectors = m_state.Ldap };
+		}
+
+		public RallarexStatus setLDAPConnectorProperties(LDAPConnectorPropertiesInvoke invoke)
+		{
+			int code = m_state.Check(invoke.sessionId);
+			if (code == 0)
+				m_state.Ldap = invoke.oxoLDAPConnectors;
+			return Status(code);
+		}
+
+		/// <summary>
+		/// Tests the connector for real: opens a TCP connection to its host and port.
+		/// </summary>
+		public RallarexStatus testLDAPConnectorProperties(testLDAPConnectorPropertiesInvoke invoke)
+		{
+			int code = m_state.Check(invoke.sessionId);
+			if (code != 0)
+				return Status(code);
+			LDAPConnectorProperties connector = invoke.oxoLDAPConnector;
+			try
+			{
+				using (var client = new TcpClient())
+				{
+					if (!client.ConnectAsync(connector.connHostIPaddr, (int)connector.connHostPort).Wait(5000))
+						throw new TimeoutException("no answer within 5 s");
+				}
+				return Status(RallarexError.TSA_SUCCESS);
+			}
+			catch (Exception e)
+			{
+				Exception cause = e is AggregateException ? e.InnerException : e;
+				return new RallarexStatus
+				{
+					code = RallarexError.REJ_CS_REMOTE_NODE_CONNECTION_FAILED,
+					label = "ERROR - LDAPServerUnreachable " + connector.connHostIPaddr + ":" + connector.connHostPort + " (" + cause.Message + ")",
+				};
+			}
 		}
 	}
 }

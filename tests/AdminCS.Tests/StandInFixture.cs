@@ -12,14 +12,23 @@ namespace AdminCS.Tests
     {
         public const string Login = "admin";
         public const string Password = "secret";
+        public const string Release = "R510/2026_01_15";
 
         readonly StandInServer m_server;
 
         public StandInFixture()
         {
-            var options = new StandInOptions();
+            m_server = Start(8892, Release);
+        }
+
+        /// <summary>
+        /// A stand-in of the given release on a direct port (8892 or 8894), with the test admin.
+        /// </summary>
+        public static StandInServer Start(int port, string release)
+        {
+            var options = new StandInOptions { Port = port, Release = release };
             options.Admins[Login] = Password;
-            m_server = new StandInServer(options);
+            return new StandInServer(options);
         }
 
         public void Dispose()
@@ -30,10 +39,10 @@ namespace AdminCS.Tests
         /// <summary>
         /// A client connected to the stand-in and logged in.
         /// </summary>
-        public static CadminCentralServices LoggedIn()
+        public static CadminCentralServices LoggedIn(int port = 8892)
         {
             var admin = new CadminCentralServices();
-            Assert.Equal(0, admin.SetConnectionParameters("127.0.0.1", 8892, 0));
+            Assert.Equal(0, admin.SetConnectionParameters("127.0.0.1", port, 0));
             Assert.Equal(0, admin.LoginAdmin(Login, Password));
             return admin;
         }
