@@ -3,7 +3,7 @@
 // client libraries run end to end. It keeps its state in memory and answers only what a caller
 // stored or its start options gave it.
 //
-//   mono CentralServer.exe [--port 8892] [--release RELEASE] --admin LOGIN:PASSWORD [--admin ...]
+//   mono CentralServer.exe [--port 8892] [--release RELEASE] [--api 2.0] --admin LOGIN:PASSWORD [--admin ...]
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -31,6 +31,7 @@ namespace CentralServer
 						options.Admins[value.Substring(0, colon)] = value.Substring(colon + 1);
 						break;
 					case "--release": options.Release = value; break;
+					case "--api": options.ApiVersion = value; break;
 					default: throw new ArgumentException("Unknown option " + args[i]);
 				}
 			}
@@ -51,6 +52,7 @@ namespace CentralServer
 			m_endpoint = new SoapEndpoint("127.0.0.1", options.Port);
 			m_endpoint.Serve("XmlAdmin", typeof(AdminCS.AdminService.XmlAdminService), new XmlAdminHandler(state));
 			m_endpoint.Serve("XmlOxo", typeof(CSBase.OxoService.XmlOxoService), new XmlOxoHandler(state));
+			m_endpoint.Serve("XmlOxo", typeof(CSBase.OxoServiceOXO400.XmlOxoService), new XmlOxo400Handler(state));
 			m_endpoint.Start();
 		}
 
@@ -72,7 +74,7 @@ namespace CentralServer
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.Message);
-				Console.Error.WriteLine("usage: CentralServer.exe [--port 8892] [--release RELEASE] --admin LOGIN:PASSWORD ...");
+				Console.Error.WriteLine("usage: CentralServer.exe [--port 8892] [--release RELEASE] [--api 2.0] --admin LOGIN:PASSWORD ...");
 				return 2;
 			}
 			using (new StandInServer(options))

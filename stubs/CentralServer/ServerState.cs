@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using CSBase;
 using CSBase.OxoService;
 
@@ -21,6 +22,9 @@ namespace CentralServer
 			attrMapLastName = "", attrMapFirstName = "", attrMapMainPhoneNumber = "", attrMapEmail = "", attrMapIm = "",
 			attrMapMobilePhoneNumber = "", attrMapHomePhoneNumber = "", attrMapCompanyName = "", attrMapPhotoLink = "",
 		} };
+
+		public readonly Dictionary<string, OXOUserState> States = new Dictionary<string, OXOUserState>();
+		public NetworkGlobalProperties Network = new NetworkGlobalProperties();
 
 		public ServerState(StandInOptions options)
 		{
@@ -51,6 +55,17 @@ namespace CentralServer
 		}
 
 		/// <summary>
+		/// Compares the caller's time with the server's: the up-to-date code when they agree to
+		/// the second, and the difference as a duration in seconds ("PT42S").
+		/// </summary>
+		public int CompareTime(DateTime remote, out string difference)
+		{
+			int seconds = (int)Math.Round((Now - remote.ToUniversalTime()).TotalSeconds);
+			difference = (seconds < 0 ? "-PT" : "PT") + Math.Abs(seconds) + "S";
+			return seconds == 0 ? ErrorDefinition.ACS_TIME_UP_TO_DATE : ErrorDefinition.ACS_OK;
+		}
+
+		/// <summary>
 		/// 0 for a session an admin login gave, else the bad-session code.
 		/// </summary>
 		public int Check(string sessionId)
@@ -61,6 +76,41 @@ namespace CentralServer
 		public static string Label(int code)
 		{
 			return RallarexError.GetMessageFromError(code);
+		}
+
+		/// <summary>
+		/// Copies a value into the given type of the other API version: same-named properties,
+		/// enums by name.
+		/// </summary>
+		public static object Copy(object source, Type type)
+		{
+			if (source == null || type.IsPrimitive || type == typeof(string) || type == typeof(DateTime))
+				return source;
+			if (type.IsEnum)
+				return Enum.Parse(type, source.ToString());
+			if (type.IsArray)
+			{
+				var from = (Array)source;
+				Array to = Array.CreateInstance(type.GetElementType(), from.Length);
+				for (int i = 0; i < from.Length; i++)
+					to.SetValue(Copy(from.GetValue(i), type.GetElementType()), i);
+				return to;
+			}
+			return Overlay(source, Activator.CreateInstance(type));
+		}
+
+		/// <summary>
+		/// Writes each property of the source onto the target's property of the same name.
+		/// </summary>
+		public static object Overlay(object source, object target)
+		{
+			foreach (PropertyInfo to in target.GetType().GetProperties())
+			{
+				PropertyInfo from = source.GetType().GetProperty(to.Name);
+				if (from != null)
+					to.SetValue(target, Copy(from.GetValue(source, null), to.PropertyType), null);
+			}
+			return target;
 		}
 	}
 }

@@ -30,20 +30,11 @@ namespace CentralServer
 			return m_state.Options.ApiVersion;
 		}
 
-		/// <summary>
-		/// The server's time and its difference to the caller's, in whole seconds; the up-to-date
-		/// code when they agree.
-		/// </summary>
 		public OXOTimeResult getOXOTime(DateTime remoteTime)
 		{
-			DateTime now = m_state.Now;
-			int difference = (int)Math.Round((now - remoteTime.ToUniversalTime()).TotalSeconds);
-			return new OXOTimeResult
-			{
-				status = Status(difference == 0 ? ErrorDefinition.ACS_TIME_UP_TO_DATE : ErrorDefinition.ACS_OK),
-				OXOTime = now,
-				OXODiffTime = (difference < 0 ? "-PT" : "PT") + Math.Abs(difference) + "S",
-			};
+			string difference;
+			int code = m_state.CompareTime(remoteTime, out difference);
+			return new OXOTimeResult { status = Status(code), OXOTime = m_state.Now, OXODiffTime = difference };
 		}
 
 		public OXOGlobalPropertiesResult getOXOGlobalProperties(string sessionId)
@@ -153,6 +144,101 @@ namespace CentralServer
 					label = "ERROR - LDAPServerUnreachable " + connector.connHostIPaddr + ":" + connector.connHostPort + " (" + cause.Message + ")",
 				};
 			}
+		}
+
+		/// <summary>
+		/// Moves the server's clock to the given time.
+		/// </summary>
+		public RallarexStatus setOXOTime(setOXOTimeInvoke invoke)
+		{
+			int code = m_state.Check(invoke.sessionId);
+			if (code == 0)
+				m_state.ClockOffset = invoke.OXOTime.ToUniversalTime() - DateTime.UtcNow;
+			return Status(code);
+		}
+
+		public OXOGlobalPropertiesResult getOXOGlobalPropertiesFromApp(string app)
+		{
+			return new OXOGlobalPropertiesResult { status = Status(RallarexError.TSA_SUCCESS), oxoGlobalProperties = m_state.Globals };
+		}
+
+		public OXOuserProfileResult getOXOUserProfileFromApp(OXOUserFromAppInvoke app)
+		{
+			OXOuserProfile profile;
+			int code = m_state.Find(app.loginName, out profile);
+			return new OXOuserProfileResult { status = Status(code), oxoUserProfile = profile };
+		}
+
+		public RallarexStatus setOXOUserState(SetOXOUserStateInvoke invoke)
+		{
+			int code = m_state.Check(invoke.sessionId);
+			if (code == 0 && (invoke.oxoUserState == null || string.IsNullOrEmpty(invoke.loginName)))
+				code = RallarexError.REJ_INCORRECT_PARAMETERS;
+			if (code == 0)
+				m_state.States[invoke.loginName] = invoke.oxoUserState;
+			return Status(code);
+		}
+
+		public GetOXOUserStateResult getOXOUserState(GetOXOUserStateInvoke invoke)
+		{
+			int code = m_state.Check(invoke.sessionId);
+			return code == 0 ? State(invoke.loginName) : new GetOXOUserStateResult { status = Status(code) };
+		}
+
+		public GetOXOUserStateResult getOXOUserStateFromApp(OXOUserFromAppInvoke app)
+		{
+			return State(app.loginName);
+		}
+
+		GetOXOUserStateResult State(string loginName)
+		{
+			OXOUserState state;
+			m_state.States.TryGetValue(loginName ?? "", out state);
+			return new GetOXOUserStateResult { status = Status(state != null ? RallarexError.TSA_SUCCESS : RallarexError.REJ_CS_USER_NOT_EXISTS), oxoUserState = state };
+		}
+
+		public SetNetworkGlobalPropertiesResult setNetworkGlobalProperties(SetNetworkGlobalPropertiesInvoke invoke)
+		{
+			int code = m_state.Check(invoke.sessionId);
+			if (code == 0)
+				m_state.Network = invoke.networkGlobalProperties;
+			return new SetNetworkGlobalPropertiesResult { status = Status(code) };
+		}
+
+		public GetNetworkGlobalPropertiesResult getNetworkGlobalProperties(string sessionId)
+		{
+			int code = m_state.Check(sessionId);
+			return new GetNetworkGlobalPropertiesResult { status = Status(code), networkGlobalProperties = code == 0 ? m_state.Network : null };
+		}
+
+		public GetNetworkGlobalPropertiesResult getNetworkGlobalPropertiesFromApp(string app)
+		{
+			return new GetNetworkGlobalPropertiesResult { status = Status(RallarexError.TSA_SUCCESS), networkGlobalProperties = m_state.Network };
+		}
+
+		/// <summary>
+		/// Licences are always refused: the stand-in has none to give.
+		/// </summary>
+		public RallarexGetLicenseResult GetLicense(string sessionId)
+		{
+			return new RallarexGetLicenseResult
+			{
+				status = Status(m_state.Check(sessionId)),
+				result = RallarexLicenseResultInfo.Refused,
+				licType = RallarexLicenseType.None,
+				licAppRequested = RallarexProfileType.None,
+				licAppObtained = RallarexProfileType.None,
+			};
+		}
+
+		public RallarexStatus FreeLicense(string sessionId)
+		{
+			return Status(m_state.Check(sessionId));
+		}
+
+		public RallarexLicenseAppInfo GetLicenseInfo(string sessionId, ushort licType, ushort licId)
+		{
+			return new RallarexLicenseAppInfo { status = Status(m_state.Check(sessionId)) };
 		}
 	}
 }

@@ -2,6 +2,9 @@ using System;
 using CentralServer;
 using Xunit;
 
+// The trace is one per process and some tests set its level and verbosity: run them one by one.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace AdminCS.Tests
 {
     /// <summary>
@@ -22,11 +25,11 @@ namespace AdminCS.Tests
         }
 
         /// <summary>
-        /// A stand-in of the given release on a direct port (8892 or 8894), with the test admin.
+        /// A stand-in of the given release and API version, with the test admin.
         /// </summary>
-        public static StandInServer Start(int port, string release)
+        public static StandInServer Start(int port, string release, string api = "2.0")
         {
-            var options = new StandInOptions { Port = port, Release = release };
+            var options = new StandInOptions { Port = port, Release = release, ApiVersion = api };
             options.Admins[Login] = Password;
             return new StandInServer(options);
         }
