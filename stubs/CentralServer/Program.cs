@@ -3,7 +3,8 @@
 // client libraries run end to end. It keeps its state in memory and answers only what a caller
 // stored or its start options gave it.
 //
-//   mono CentralServer.exe [--port 8892] [--release RELEASE] [--api 2.0] --admin LOGIN:PASSWORD [--admin ...]
+//   mono CentralServer.exe [--host 127.0.0.1] [--port 8892] [--release RELEASE] [--api 2.0]
+//                          --admin LOGIN:PASSWORD [--admin ...]
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -16,6 +17,7 @@ namespace CentralServer
 		public Dictionary<string, string> Admins = new Dictionary<string, string>();
 		public string ApiVersion = "2.0";
 		public string Release = "";
+		public string Host = "127.0.0.1";
 
 		public static StandInOptions Parse(string[] args)
 		{
@@ -32,6 +34,7 @@ namespace CentralServer
 						break;
 					case "--release": options.Release = value; break;
 					case "--api": options.ApiVersion = value; break;
+					case "--host": options.Host = value; break;
 					default: throw new ArgumentException("Unknown option " + args[i]);
 				}
 			}
@@ -49,7 +52,7 @@ namespace CentralServer
 		public StandInServer(StandInOptions options)
 		{
 			var state = new ServerState(options);
-			m_endpoint = new SoapEndpoint("127.0.0.1", options.Port);
+			m_endpoint = new SoapEndpoint(options.Host, options.Port);
 			m_endpoint.Serve("XmlAdmin", typeof(AdminCS.AdminService.XmlAdminService), new XmlAdminHandler(state));
 			m_endpoint.Serve("XmlOxo", typeof(CSBase.OxoService.XmlOxoService), new XmlOxoHandler(state));
 			m_endpoint.Serve("XmlOxo", typeof(CSBase.OxoServiceOXO400.XmlOxoService), new XmlOxo400Handler(state));
@@ -74,12 +77,12 @@ namespace CentralServer
 			catch (Exception e)
 			{
 				Console.Error.WriteLine(e.Message);
-				Console.Error.WriteLine("usage: CentralServer.exe [--port 8892] [--release RELEASE] [--api 2.0] --admin LOGIN:PASSWORD ...");
+				Console.Error.WriteLine("usage: CentralServer.exe [--host 127.0.0.1] [--port 8892] [--release RELEASE] [--api 2.0] --admin LOGIN:PASSWORD ...");
 				return 2;
 			}
 			using (new StandInServer(options))
 			{
-				Console.WriteLine("Stand-in central server listening on port " + options.Port);
+				Console.WriteLine("Stand-in central server listening on " + options.Host + ":" + options.Port);
 				Thread.Sleep(Timeout.Infinite);
 			}
 			return 0;

@@ -60,7 +60,7 @@ namespace CentralServer
 		/// </summary>
 		public int CompareTime(DateTime remote, out string difference)
 		{
-			int seconds = (int)Math.Round((Now - remote.ToUniversalTime()).TotalSeconds);
+			int seconds = (int)(Now - remote.ToUniversalTime()).TotalSeconds;
 			difference = (seconds < 0 ? "-PT" : "PT") + Math.Abs(seconds) + "S";
 			return seconds == 0 ? ErrorDefinition.ACS_TIME_UP_TO_DATE : ErrorDefinition.ACS_OK;
 		}

@@ -38,9 +38,18 @@ namespace CentralServer
 		readonly HttpListener m_listener = new HttpListener();
 		readonly Dictionary<string, SoapOperation> m_operations = new Dictionary<string, SoapOperation>();
 
+		readonly string m_host;
+
+		/// <summary>
+		/// An address listens on itself. A host name listens on every address, answering only
+		/// requests for that name: Mono binds a name to one interface address, where other
+		/// programs may resolve it to another, loopback among them.
+		/// </summary>
 		public SoapEndpoint(string host, int port)
 		{
-			m_listener.Prefixes.Add("http://" + host + ":" + port + "/services/");
+			IPAddress address;
+			m_host = IPAddress.TryParse(host, out address) ? null : host;
+			m_listener.Prefixes.Add("http://" + (m_host == null ? host : "*") + ":" + port + "/services/");
 		}
 
 		/// <summary>
@@ -118,6 +127,12 @@ namespace CentralServer
 
 		void Answer(HttpListenerContext context)
 		{
+			if (m_host != null && !string.Equals(context.Request.Url.Host, m_host, StringComparison.OrdinalIgnoreCase))
+			{
+				context.Response.StatusCode = 400;
+				context.Response.Close();
+				return;
+			}
 			string service = context.Request.Url.Segments.Last();
 			string body;
 			using (var input = new StreamReader(context.Request.InputStream, Encoding.UTF8))

@@ -27,9 +27,9 @@ namespace AdminCS.Tests
         /// <summary>
         /// A stand-in of the given release and API version, with the test admin.
         /// </summary>
-        public static StandInServer Start(int port, string release, string api = "2.0")
+        public static StandInServer Start(int port, string release, string api = "2.0", string host = "127.0.0.1")
         {
-            var options = new StandInOptions { Port = port, Release = release, ApiVersion = api };
+            var options = new StandInOptions { Port = port, Release = release, ApiVersion = api, Host = host };
             options.Admins[Login] = Password;
             return new StandInServer(options);
         }
