@@ -69,5 +69,14 @@ namespace AdminCS.Tests
                 Assert.Equal(CSBase.ErrorDefinition.ACS_INVALID_SESSION_ID, admin.LogoutAdmin());
             }
         }
+
+        [Fact]
+        public void ChangePasswordAndDispose_AsWritten()
+        {
+            CadminCentralServices admin = StandInFixture.LoggedIn();
+            Assert.Equal(0, admin.ChangePassword(StandInFixture.Password, "other"));
+            admin.Dispose();
+            Assert.Equal(CSBase.ErrorDefinition.ACS_ADMIN_FAILURE, admin.LoginAdmin(StandInFixture.Login, StandInFixture.Password));
+        }
     }
 }
