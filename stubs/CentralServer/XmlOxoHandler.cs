@@ -106,7 +106,7 @@ namespace CentralServer
 		public LDAPConnectorPropertiesResult getLDAPConnectorProperties(string sessionId)
 		{
 			int code = m_state.Check(sessionId);
-			return new LDAPConnectorPropertiesResult { status = Status(code), oxoLDAPConnectors = m_state.Ldap };
+			return new LDAPConnectorPropertiesResult { status = Status(code), oxoLDAPConnectors = code == 0 ? m_state.Ldap : new LDAPConnectors() };
 		}
 
 		public RallarexStatus setLDAPConnectorProperties(LDAPConnectorPropertiesInvoke invoke)
