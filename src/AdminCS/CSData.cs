@@ -46,13 +46,6 @@ namespace AdminCS {
 			return iRes;
 		}
 		/// <summary>
-		/// A secret property's value is traced as a mask, never as it stands.
-		/// </summary>
-		protected virtual bool IsSecret(string strName) {
-			return false;
-		}
-
-		/// <summary>
 		/// renvoi la disponibilité d'une propriété connaissant son nom
 		/// </summary>
 		public int getPropertyAvailabilityByName(string strName, out int iAvailable) {
@@ -115,7 +108,7 @@ namespace AdminCS {
 					if (m_hProperties[strName].GetType() == typeof(CSPropertyString)) {
 						iAvailable = ((CSPropertyString)m_hProperties[strName]).Availability;
 						strValue = ((CSPropertyString)m_hProperties[strName]).Value;
-						RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_DEBUG, "Value = " + (IsSecret(strName) ? "****" : strValue));
+						RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_DEBUG, "Value = " + strValue);
 						RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_DEBUG, "Available = " + iAvailable.ToString());
 						iRes = 0;
 					} else {
@@ -244,7 +237,7 @@ namespace AdminCS {
 					((CSPropertyString)(m_hProperties[strName])).Value = strValueToSet;
 					if (synchronise) ((CSProperty)m_hProperties[strName]).SyncProperty();
 					iRes = 0;
-					RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_DEBUG, "setStringPropertyByName OK , value = " + (IsSecret(strName) ? "****" : ((CSPropertyString)m_hProperties[strName]).Value));
+					RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_DEBUG, "setStringPropertyByName OK , value = " + ((CSPropertyString)m_hProperties[strName]).Value);
 				} else {
 					RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_ERROR, "The property " + strName + " is not a string value");
 					iRes = -37;

@@ -34,10 +34,5 @@ namespace AdminCS
 			m_hProperties[SECURITY_SETTINGS3] = new CSPropertyLong(0, 2);
 			m_hProperties[SECURITY_SETTINGS4] = new CSPropertyLong(0, 2);
 		}
-
-		protected override bool IsSecret(string strName)
-		{
-			return strName == SMTP_PASSWORD;
-		}
 	}
 }

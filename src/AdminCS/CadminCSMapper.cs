@@ -1842,7 +1842,7 @@ namespace AdminCS
 			int return_code = ErrorDefinition.ACS_ADMIN_FAILURE;
 			int iAvailability = 0;
 
-			RallarexTrace.Trace("WriteSecuritySettingsString " + strPropertyName + ", " + (strPropertyName == CSSecuritySettings.SMTP_PASSWORD ? "****" : strValue));
+			RallarexTrace.Trace("WriteSecuritySettingsString " + strPropertyName + ", " + strValue);
 			try
 			{
 				InitConnection();

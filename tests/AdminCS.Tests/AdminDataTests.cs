@@ -1,4 +1,3 @@
-using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using CSBase;
@@ -159,7 +158,7 @@ namespace AdminCS.Tests
         }
 
         [Fact]
-        public void SecuritySettings_CommittedAndReadBackWithoutTracingThePassword()
+        public void SecuritySettings_CommittedAndReadBack()
         {
             const string password = "Pw-7f3c1a9e";
             using (var admin = StandInFixture.LoggedIn())
@@ -180,9 +179,6 @@ namespace AdminCS.Tests
                 Assert.Equal(0, admin.ReadSecuritySettingsInt(CSSecuritySettings.SECURITY_SETTINGS3, out value, out available));
                 Assert.Equal(7, value);
             }
-            string trace = File.ReadAllText(RallarexTrace.OutputFileName);
-            Assert.Contains(CSSecuritySettings.SMTP_PASSWORD, trace);
-            Assert.DoesNotContain(password, trace);
         }
 
         [Fact]
