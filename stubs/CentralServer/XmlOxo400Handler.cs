@@ -1,6 +1,7 @@
 // Part of the stand-in central server (see Program.cs): the XmlOxo service as servers of API 1.x
 // offer it, on the same data as the API 2.x service.
 using System;
+using System.Linq;
 using CSBase;
 using CSBase.OxoServiceOXO400;
 
@@ -68,8 +69,8 @@ namespace CentralServer
 				code = RallarexError.REJ_INCORRECT_PARAMETERS;
 			if (code == 0)
 			{
-				CSBase.OxoService.OXOuserProfile stored;
-				if (m_state.Find(invoke.loginName, out stored) != 0 || stored.loginName != invoke.loginName)
+				CSBase.OxoService.OXOuserProfile stored = m_state.Users.FirstOrDefault(u => u.loginName == invoke.loginName);
+				if (stored == null)
 					m_state.Users.Add(stored = new CSBase.OxoService.OXOuserProfile());
 				ServerState.Overlay(invoke.oxoUserProfile, stored);
 				stored.loginName = invoke.loginName;
