@@ -55,14 +55,15 @@ namespace CentralServer
 		}
 
 		/// <summary>
-		/// Compares the caller's time with the server's: the up-to-date code when they agree to
-		/// the second, and the difference as a duration in seconds ("PT42S").
+		/// Compares the caller's time with the server's: the up-to-date code when they agree within
+		/// two seconds (the caller's text drops the fraction, and the call takes its time), and the
+		/// difference as a duration in seconds ("PT42S").
 		/// </summary>
 		public int CompareTime(DateTime remote, out string difference)
 		{
 			int seconds = (int)(Now - remote.ToUniversalTime()).TotalSeconds;
 			difference = (seconds < 0 ? "-PT" : "PT") + Math.Abs(seconds) + "S";
-			return seconds == 0 ? ErrorDefinition.ACS_TIME_UP_TO_DATE : ErrorDefinition.ACS_OK;
+			return Math.Abs(seconds) <= 2 ? ErrorDefinition.ACS_TIME_UP_TO_DATE : ErrorDefinition.ACS_OK;
 		}
 
 		/// <summary>
