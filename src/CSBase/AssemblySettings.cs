@@ -54,9 +54,10 @@ namespace CSBase
 
 			XmlDocument xmldoc;
 			xmldoc = new XmlDocument();
-			XmlTextReader reader = new XmlTextReader(nameconfig);
-			reader.XmlResolver = null;
-			xmldoc.Load(reader);
+			using (XmlTextReader reader = new XmlTextReader(nameconfig)) {
+				reader.XmlResolver = null;
+				xmldoc.Load(reader);
+			}
 			XmlNodeList nodelist;
 			nodelist = xmldoc.GetElementsByTagName("assemblySettings");
 			foreach (XmlNode node in nodelist) {

@@ -438,6 +438,8 @@ namespace CSBase.Service
 
         public static bool operator == (ServiceVersion lhs, ServiceVersion rhs)
         {
+            if (ReferenceEquals(lhs, null) || ReferenceEquals(rhs, null))
+                return ReferenceEquals(lhs, rhs) ;
             return( lhs.m_value == rhs.m_value) ;
         }
 
