@@ -165,6 +165,7 @@ namespace AdminCS {
 		[ComVisible(false)]
 		public int setIntPropertyByName(string strName, int iValue, bool synchronise) {
 			int iRes = -1;
+			if (m_hProperties == null) return iRes;
 			
 			if (m_hProperties.ContainsKey(strName)) {
 				CSProperty prop = (CSProperty)m_hProperties[strName];
@@ -194,7 +195,7 @@ namespace AdminCS {
 			// A null property returns -1 without a trace. Only string and integer values can be
 			// copied; a date property gives -37. The value is copied rather than the instance, and
 			// no sync is done.
-			if (property != null){
+			if (property != null && m_hProperties != null){
 				if (m_hProperties.ContainsKey(strName)) {
 					if (m_hProperties[strName].GetType() == typeof(CSPropertyString) && property.GetType() == typeof(CSPropertyString)) {
 						((CSPropertyString)m_hProperties[strName]).Value = ((CSPropertyString)property).Value;
@@ -223,6 +224,7 @@ namespace AdminCS {
 		[ComVisible(false)]
 		public int setStringPropertyByName(string strName, string strValue, bool synchronise) {
 			int iRes = -1;
+			if (m_hProperties == null) return iRes;
 
 			if (m_hProperties.ContainsKey(strName)) {
 				if (m_hProperties[strName].GetType() == typeof(CSPropertyString)) {					
@@ -262,6 +264,7 @@ namespace AdminCS {
 		[ComVisible(false)]
 		public int setDateTimePropertyByName(string strName, DateTime dtValue, bool synchronise) {
 			int iRes = -1;
+			if (m_hProperties == null) return iRes;
 			
 			if (m_hProperties.ContainsKey(strName)) {
 				CSProperty prop = (CSProperty)m_hProperties[strName];
@@ -302,7 +305,7 @@ namespace AdminCS {
 					while (enumerator.MoveNext())
 						((IDisposable)enumerator.Current).Dispose();
 					m_hProperties.Clear();
-					// With the table null, the getters return -1 from here on.
+					// With the table null, the getters and setters return -1 from here on.
 					m_hProperties = null;
 				}
 				m_disposed = true;

@@ -102,9 +102,6 @@ namespace AdminCS {
 			m_hProperties[ONLINE_UPDATE_CHECK]	= new CSPropertyLong (0,CSProperty.PROPERTY_WRITE);
 			m_hProperties[ONLINE_UPDATE_AUTO]	= new CSPropertyLong (0,CSProperty.PROPERTY_NC);
             m_hProperties[ONLINE_UPDATE_ONE_TOUCH_UPDATE] = new CSPropertyLong(0, CSProperty.PROPERTY_WRITE);
-            // This one instance is also stored under USER_VMAIL_NOTIF_OPTION below. The two keys
-            // therefore always share value, availability and sync state, and writing either
-            // changes both.
             CSPropertyLong prop = new CSPropertyLong(0, CSProperty.PROPERTY_WRITE);
             m_hProperties[EMAIL_NOTIF_ACTIVATE] 
                                                 = prop;
@@ -117,7 +114,7 @@ namespace AdminCS {
 			m_hProperties[ONLINE_UPDATE_PATH]   = new CSPropertyString (" ",CSProperty.PROPERTY_NC);
 			m_hProperties[ONLINE_UPDATE_LAN]	= new CSPropertyLong (0,CSProperty.PROPERTY_NC);
             //preferences notification
-            m_hProperties[USER_VMAIL_NOTIF_OPTION]= prop;
+            m_hProperties[USER_VMAIL_NOTIF_OPTION]= new CSPropertyLong(0, CSProperty.PROPERTY_WRITE);
             m_hProperties[DEFAULT_VMAIL_NOTIF_OPTIONS]
 												 = new CSPropertyLong(0, CSProperty.PROPERTY_WRITE);
             m_hProperties[DEFAULT_CALL_NOTIF_OPTIONS] 

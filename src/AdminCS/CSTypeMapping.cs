@@ -728,12 +728,12 @@ namespace AdminCS
                     else /* since R5.1 options is saved in a single bitfield in DefaultVmailNotificationOptions of database,EmailNotification_activate is now obsolete */
                     {
                         // From 510 on, the option word comes from DefaultVmailNotificationOptions.
-                        // The EmailNotification_activate value is written whole into
-                        // vmailNotification_inService, which the read side splits by masks 2 and
-                        // 1.
+                        // The EmailNotification_activate value, with the in-service flag added
+                        // as mask 2, is written into vmailNotification_inService, which the read
+                        // side splits by masks 2 and 1.
                         oxo_global.setPropertyValueLong("defaultVmailNotificationOptions", convertValueInt(cs_global, "DefaultVmailNotificationOptions"));
                         /* service is then in bit 2 */
-                        oxo_global.setPropertyValueLong("vmailNotification_inService", nValue);
+                        oxo_global.setPropertyValueLong("vmailNotification_inService", nValue | (convertValueInt(cs_global, "EmailNotification_InService") != 0 ? CSGlobalData.EMAIL_NOTIF_IN_SERVICE_MASK : 0));
                     }
 
                     // These direct writes have no missing-field catch, so an absent field ends the

@@ -78,8 +78,8 @@ namespace AdminCS
 				ServicePointManager.ServerCertificateValidationCallback =
 				delegate(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
 				{
-					// Accept any certificate returned by the Service.
-					return true;
+					// Accept only a certificate that this machine trusts for the Service's host.
+					return sslPolicyErrors == SslPolicyErrors.None;
 				};
 
 				m_XmlAdminService = new XmlAdminService();
@@ -224,7 +224,7 @@ namespace AdminCS
 			else if (m_iPort == 8892 || m_iPort == 8894)
 			{
 				if (bPrimaryParam)
-					strWebServiceUrl = Http + m_strIPAddress + ":" + m_iPort + BaseAddress;
+					strWebServiceUrl = (m_iPort == 8894 ? Https : Http) + m_strIPAddress + ":" + m_iPort + BaseAddress;
 				else
 					strWebServiceUrl = string.Empty;
 			}
@@ -330,7 +330,7 @@ namespace AdminCS
 
 				/* Set OXO timeout explicitly */
 				m_XmlOxoService.Timeout = m_iTimeOut;
-				if (m_strProxyAddress != string.Empty && m_iPort != 0)
+				if (m_strProxyAddress != string.Empty && m_iProxyPort != 0)
 				{
 					m_XmlOxoService.Proxy = new System.Net.WebProxy(m_strProxyAddress, m_iProxyPort);
 
@@ -364,7 +364,7 @@ namespace AdminCS
 
 				/* Set admin timeout explicitly */
 				m_XmlAdminService.Timeout = m_iTimeOut;
-				if (m_strProxyAddress != string.Empty && m_iPort != 0)
+				if (m_strProxyAddress != string.Empty && m_iProxyPort != 0)
 				{
 					m_XmlAdminService.Proxy = new System.Net.WebProxy(m_strProxyAddress, m_iProxyPort);
 

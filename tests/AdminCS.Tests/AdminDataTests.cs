@@ -54,24 +54,28 @@ namespace AdminCS.Tests
         }
 
         /// <summary>
-        /// From release 510 the activation and in-service flags share one bit field; below it the
-        /// activation is the default notification options.
+        /// From release 510 the activation and in-service flags share one bit field, which a save of
+        /// what was read keeps whole; below it the activation is the default notification options.
+        /// The user notification options are a field of their own.
         /// </summary>
         [Fact]
         public void SystemProperties_ReleaseDecidesTheEmailNotificationLayout()
         {
-            Assert.Equal(new[] { 1, 1 }, WriteActivationAndReadBack(8892));
-            using (StandInFixture.Start(8894, "R500/2019_06_01"))
-                Assert.Equal(new[] { 3, 0 }, WriteActivationAndReadBack(8894));
+            Assert.Equal(new[] { 1, 1 }, WriteActivationAndReadBack("127.0.0.1"));
+            using (StandInFixture.Start(8892, "R500/2019_06_01", host: StandInFixture.OtherAddress))
+                Assert.Equal(new[] { 3, 0 }, WriteActivationAndReadBack(StandInFixture.OtherAddress));
         }
 
-        static int[] WriteActivationAndReadBack(int port)
+        static int[] WriteActivationAndReadBack(string host)
         {
-            using (var admin = StandInFixture.LoggedIn(port))
+            using (var admin = StandInFixture.LoggedIn(host))
             {
                 int activate, inService, available;
                 Assert.Equal(0, admin.GetAdminProperties());
                 Assert.Equal(0, admin.WriteAdminPropertyInt(CSGlobalData.EMAIL_NOTIF_ACTIVATE, 3));
+                Assert.Equal(0, admin.WriteAdminPropertyInt(CSGlobalData.USER_VMAIL_NOTIF_OPTION, 4));
+                Assert.Equal(0, admin.CommitAdminProperties());
+                Assert.Equal(0, admin.GetAdminProperties());
                 Assert.Equal(0, admin.CommitAdminProperties());
                 Assert.Equal(0, admin.GetAdminProperties());
                 admin.ReadAdminPropertyInt(CSGlobalData.EMAIL_NOTIF_ACTIVATE, out activate, out available);

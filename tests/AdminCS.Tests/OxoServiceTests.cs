@@ -13,30 +13,30 @@ namespace AdminCS.Tests
     {
         readonly OxoServiceFactory m_factory = new OxoServiceFactory(OxoServiceVersion.VERSION_2);
 
-        XmlOxoService Service(int port = 8892)
+        XmlOxoService Service(string host = "127.0.0.1")
         {
             XmlOxoService service = m_factory.CreateXmlOxoService();
-            service.Url = "http://127.0.0.1:" + port + "/services/XmlOxo";
+            service.Url = "http://" + host + ":8892/services/XmlOxo";
             return service;
         }
 
-        static string Session(int port = 8892)
+        static string Session(string host = "127.0.0.1")
         {
-            var admin = new XmlAdminService { Url = "http://127.0.0.1:" + port + "/services/XmlAdmin" };
+            var admin = new XmlAdminService { Url = "http://" + host + ":8892/services/XmlAdmin" };
             return admin.loginAdmin(new AdminLogin { loginName = StandInFixture.Login, password = StandInFixture.Password }).sessionId;
         }
 
         [Fact]
         public void Clock_SetTimeMovesTheServerClock()
         {
-            using (StandInFixture.Start(8894, StandInFixture.Release))
+            using (StandInFixture.Start(8892, StandInFixture.Release, host: StandInFixture.OtherAddress))
             {
-                XmlOxoService service = Service(8894);
+                XmlOxoService service = Service(StandInFixture.OtherAddress);
                 OXOTimeResult before = service.getOXOTime(DateTime.Now.ToString("s"));
                 Assert.Equal(CSBase.ErrorDefinition.ACS_TIME_UP_TO_DATE, before.status.code);
 
                 setOXOTimeInvoke invoke = m_factory.CreatesetOXOTimeInvoke();
-                invoke.sessionId = Session(8894);
+                invoke.sessionId = Session(StandInFixture.OtherAddress);
                 invoke.OXOTime = DateTime.Now.AddHours(2);
                 Assert.Equal(0, service.setOXOTime(invoke).code);
 
@@ -54,17 +54,17 @@ namespace AdminCS.Tests
         [Fact]
         public void ApiVersion1_ServerIsReachedThroughTheOxo400Types()
         {
-            using (StandInFixture.Start(8894, StandInFixture.Release, "1.3"))
+            using (StandInFixture.Start(8892, StandInFixture.Release, "1.3", StandInFixture.OtherAddress))
             {
-                XmlOxoService probe = Service(8894);
+                XmlOxoService probe = Service(StandInFixture.OtherAddress);
                 Assert.Equal("1.3", probe.getAPIVersionFromApp("OXOWebServices"));
-                Assert.Equal("1.3", probe.getAPIVersion(Session(8894)));
+                Assert.Equal("1.3", probe.getAPIVersion(Session(StandInFixture.OtherAddress)));
 
                 using (var admin = new CadminCentralServices())
                 {
                     int capabilities, available;
                     string text;
-                    Assert.Equal(0, admin.SetConnectionParameters("127.0.0.1", 8894, 0));
+                    Assert.Equal(0, admin.SetConnectionParameters(StandInFixture.OtherAddress, 8892, 0));
                     Assert.Equal(0, admin.GetAdminCapabilities(out capabilities));
                     Assert.Equal(CSBase.ErrorDefinition.ADMIN_WEB_CAPABILITY, capabilities);
                     Assert.Equal(0, admin.LoginAdmin(StandInFixture.Login, StandInFixture.Password));
@@ -76,7 +76,7 @@ namespace AdminCS.Tests
                 }
 
                 XmlOxoService v1 = new OxoServiceFactory(OxoServiceVersion.VERSION_1).CreateXmlOxoService();
-                v1.Url = "http://127.0.0.1:8894/services/XmlOxo";
+                v1.Url = "http://" + StandInFixture.OtherAddress + ":8892/services/XmlOxo";
                 OXOTimeResult time = v1.getOXOTime(DateTime.Now.AddMinutes(-1).ToString("s"));
                 Assert.InRange(int.Parse(time.OXODiffTime), 59, 61);
                 Assert.Equal(19, time.OXOTime.Length);

@@ -10,13 +10,14 @@ namespace AdminCS.Tests
 {
     /// <summary>
     /// The client's calls through a real HTTP proxy (Debian's tinyproxy). Mono never proxies a
-    /// loopback literal, so the stand-in is named by this machine's host name here.
+    /// loopback literal, so the stand-in is named by this machine's host name here. The client
+    /// connects with port 0: its https address fails through the proxy and it falls back to the
+    /// stand-in on 8892, which these tests hold themselves, outside the shared stand-in's collection.
     /// </summary>
-    [Collection("stand-in")]
     public class ProxyTests
     {
         static readonly string Host = Dns.GetHostName();
-        const int ServerPort = 8894;
+        const int ServerPort = 8892;
 
         /// <summary>
         /// A tinyproxy on 127.0.0.1 with a configuration of its own, stopped on Dispose.
@@ -73,7 +74,7 @@ namespace AdminCS.Tests
             using (StandInFixture.Start(ServerPort, StandInFixture.Release, host: Host))
             using (var admin = new CadminCentralServices())
             {
-                Assert.Equal(0, admin.SetConnectionParameters(Host, ServerPort, 0));
+                Assert.Equal(0, admin.SetConnectionParameters(Host, 0, 0));
                 Assert.Equal(0, admin.SetProxyParameters("127.0.0.1", proxy.Port, "proxyuser", "proxypass"));
                 Assert.Equal(0, admin.LoginAdmin(StandInFixture.Login, StandInFixture.Password));
                 Assert.Contains("POST http://" + Host + ":" + ServerPort + "/services/XmlAdmin", proxy.Log);
@@ -91,7 +92,7 @@ namespace AdminCS.Tests
             using (StandInFixture.Start(ServerPort, StandInFixture.Release, host: Host))
             using (var admin = new CadminCentralServices())
             {
-                Assert.Equal(0, admin.SetConnectionParameters(Host, ServerPort, 0));
+                Assert.Equal(0, admin.SetConnectionParameters(Host, 0, 0));
                 Assert.NotEqual(0, admin.SetProxyParameters("127.0.0.1", proxy.Port, "proxyuser", "wrong"));
                 Assert.NotEqual(0, admin.LoginAdmin(StandInFixture.Login, StandInFixture.Password));
             }
@@ -111,7 +112,7 @@ namespace AdminCS.Tests
                 {
                     using (var admin = new CadminCentralServices())
                     {
-                        Assert.Equal(0, admin.SetConnectionParameters(Host, ServerPort, 0));
+                        Assert.Equal(0, admin.SetConnectionParameters(Host, 0, 0));
                         Assert.Equal(0, admin.LoginAdmin(StandInFixture.Login, StandInFixture.Password));
                         Assert.Equal(0, admin.GetAdminProperties());
                     }

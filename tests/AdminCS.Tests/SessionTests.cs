@@ -1,3 +1,7 @@
+using System.Net;
+using System.Net.Security;
+using System.Net.Sockets;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace AdminCS.Tests
@@ -5,8 +9,12 @@ namespace AdminCS.Tests
     [Collection("stand-in")]
     public class SessionTests
     {
+        /// <summary>
+        /// 8892 is the direct http port, 8894 the direct https port, whose certificate must be one
+        /// this machine trusts.
+        /// </summary>
         [Fact]
-        public void Connect_DirectPortAndTheFallbackFromPortZero()
+        public void Connect_DirectPortsAndTheFallbackFromPortZero()
         {
             using (var admin = new CadminCentralServices())
             {
@@ -23,6 +31,29 @@ namespace AdminCS.Tests
             }
             using (var admin = new CadminCentralServices())
                 Assert.Equal(CSBase.ErrorDefinition.ACS_ADMIN_INVALID_INPUT_DATA, admin.SetConnectionParameters("", 8892, 0));
+
+            var https = new TcpListener(IPAddress.Loopback, 8894);
+            https.Start();
+            try
+            {
+                Task<int> first = Task.Run(() =>
+                {
+                    using (TcpClient peer = https.AcceptTcpClient())
+                        return peer.GetStream().ReadByte();
+                });
+                using (var admin = new CadminCentralServices())
+                {
+                    int capabilities;
+                    admin.SetConnectionParameters("127.0.0.1", 8894, 2000);
+                    admin.GetAdminCapabilities(out capabilities);
+                    Assert.Equal(0x16, first.Result); // a TLS handshake record
+                    Assert.False(ServicePointManager.ServerCertificateValidationCallback(admin, null, null, SslPolicyErrors.RemoteCertificateChainErrors));
+                }
+            }
+            finally
+            {
+                https.Stop();
+            }
         }
 
         [Fact]

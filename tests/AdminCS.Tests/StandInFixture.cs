@@ -9,13 +9,15 @@ namespace AdminCS.Tests
 {
     /// <summary>
     /// One stand-in central server on 127.0.0.1:8892 for all the tests that talk to a server.
-    /// 8892 is the direct port the client falls back to from its https address.
+    /// 8892 is the direct port the client falls back to from its https address, and the only port
+    /// it reaches by plain http: a second stand-in listens on another loopback address.
     /// </summary>
     public class StandInFixture : IDisposable
     {
         public const string Login = "admin";
         public const string Password = "secret";
         public const string Release = "R510/2026_01_15";
+        public const string OtherAddress = "127.0.0.2";
 
         readonly StandInServer m_server;
 
@@ -42,10 +44,10 @@ namespace AdminCS.Tests
         /// <summary>
         /// A client connected to the stand-in and logged in.
         /// </summary>
-        public static CadminCentralServices LoggedIn(int port = 8892)
+        public static CadminCentralServices LoggedIn(string host = "127.0.0.1")
         {
             var admin = new CadminCentralServices();
-            Assert.Equal(0, admin.SetConnectionParameters("127.0.0.1", port, 0));
+            Assert.Equal(0, admin.SetConnectionParameters(host, 8892, 0));
             Assert.Equal(0, admin.LoginAdmin(Login, Password));
             return admin;
         }
