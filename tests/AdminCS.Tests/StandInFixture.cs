@@ -9,8 +9,8 @@ namespace AdminCS.Tests
 {
     /// <summary>
     /// One stand-in central server on 127.0.0.1:8892 for all the tests that talk to a server.
-    /// 8892 is the direct port the client falls back to from its https address, and the only port
-    /// it reaches by plain http: a second stand-in listens on another loopback address.
+    /// 8892 is the direct port the client falls back to from its https address, and the only direct
+    /// port it reaches by plain http: a second stand-in listens on another loopback address.
     /// </summary>
     public class StandInFixture : IDisposable
     {
