@@ -15,8 +15,8 @@ namespace AdminCS
         /// Service result codes are positive, while codes produced on this side are negative; 0
         /// means success.
         /// </summary>
-        public const int REJ_BAD_SESSIONID = 0x37;
-        public const int REJ_BLOCKED_LOGIN = 0x26;
+        public const int REJ_BAD_SESSIONID = 55;
+        public const int REJ_BLOCKED_LOGIN = 38;
         public const int REJ_CS_CONNECTION_FAILED = -103;
         public const int REJ_CS_INDEX_OUT_OF_RANGE = -70;
         public const int REJ_CS_INTERNAL_ERROR = -38;
@@ -36,9 +36,9 @@ namespace AdminCS
         public const int REJ_CS_UNVALID_LOGIN = -73;
         public const int REJ_CS_USER_NOT_EXISTS = -63;
         public const int REJ_CS_XML_PARSING_ERROR = -104;
-        public const int REJ_INCORRECT_PARAMETERS = 0x16;
+        public const int REJ_INCORRECT_PARAMETERS = 22;
         public const int REJ_INCORRECT_PASSWORD = 8;
-        public const int REJ_PASSWORD_TO_CHANGE = 0x1d;
+        public const int REJ_PASSWORD_TO_CHANGE = 29;
         public const int REJ_UNKNOWN_USER = 4;
         public const int TSA_SUCCESS = 0;
         private static RallarexError m_Instance;
@@ -47,32 +47,32 @@ namespace AdminCS
         private RallarexError()
         {
             m_mapErrorMessage = new System.Collections.Hashtable();
-            this.addMessageError(0, "OK");
-            this.addMessageError(4, "ERROR - UnknownUser");
-            this.addMessageError(8, "ERROR - BadPassword");
-            this.addMessageError(0x16, "ERROR - IncorrectParameter");
-            this.addMessageError(0x26, "ERROR - LoginIsBlocked");
-            this.addMessageError(0x1d, "ERROR - PasswordToChange");
-            this.addMessageError(-34, "ERROR - ThePropertyNotCommunicated");
-            this.addMessageError(-35, "ERROR - ThePropertyIsReadOnly");
-            this.addMessageError(-36, "ERROR - ThePropertyNameNotExist");
-            this.addMessageError(-37, "ERROR - PropertyInvalidCast");
-            this.addMessageError(-38, "ERROR - InternalCentralServiceError");
-            this.addMessageError(-39, "ERROR - PropertyNotRetrievedYet");
-            this.addMessageError(-60, "ERROR - LineNumberAlreadyAffected");
-            this.addMessageError(-61, "ERROR - LoginNameAlreadyExists");
-            this.addMessageError(-62, "ERROR - ManyUsersOnTheSameLine");
-            this.addMessageError(-63, "ERROR - UserDoesNotExist");
-            this.addMessageError(-70, "ERROR - IndexOutOfRange");
-            this.addMessageError(-71, "ERROR - NullSessionID");
-            this.addMessageError(-72, "ERROR - UnvalidLineNumber");
-            this.addMessageError(-73, "ERROR - UnvalidLogin");
-            this.addMessageError(-105, "ERROR - UnvalidHostName");
-            this.addMessageError(-101, "ERROR - TimeoutExpired");
-            this.addMessageError(-102, "ERROR - ProxyAuthenticationFailed");
-            this.addMessageError(-103, "ERROR - ConnectionFailed");
-            this.addMessageError(-104, "ERROR - XmlParsingError");
-            this.addMessageError(0x37, "ERROR - BadSessionId");
+            this.addMessageError(TSA_SUCCESS, "OK");
+            this.addMessageError(REJ_UNKNOWN_USER, "ERROR - UnknownUser");
+            this.addMessageError(REJ_INCORRECT_PASSWORD, "ERROR - BadPassword");
+            this.addMessageError(REJ_INCORRECT_PARAMETERS, "ERROR - IncorrectParameter");
+            this.addMessageError(REJ_BLOCKED_LOGIN, "ERROR - LoginIsBlocked");
+            this.addMessageError(REJ_PASSWORD_TO_CHANGE, "ERROR - PasswordToChange");
+            this.addMessageError(REJ_CS_PROPERTY_NOT_COMMUNICATED, "ERROR - ThePropertyNotCommunicated");
+            this.addMessageError(REJ_CS_PROPERTY_IS_READ_ONLY, "ERROR - ThePropertyIsReadOnly");
+            this.addMessageError(REJ_CS_PROPERTY_NAME_NOT_EXIST, "ERROR - ThePropertyNameNotExist");
+            this.addMessageError(REJ_CS_PROPERTY_INCOMPATIBLE_TYPE, "ERROR - PropertyInvalidCast");
+            this.addMessageError(REJ_CS_INTERNAL_ERROR, "ERROR - InternalCentralServiceError");
+            this.addMessageError(REJ_CS_PROPERTY_NOT_RETRIEVED, "ERROR - PropertyNotRetrievedYet");
+            this.addMessageError(REJ_CS_LINE_NUMBER_ALREADY_EXISTS, "ERROR - LineNumberAlreadyAffected");
+            this.addMessageError(REJ_CS_LOGIN_NAME_ALREADY_EXISTS, "ERROR - LoginNameAlreadyExists");
+            this.addMessageError(REJ_CS_MANY_USERS_ON_THIS_LINE, "ERROR - ManyUsersOnTheSameLine");
+            this.addMessageError(REJ_CS_USER_NOT_EXISTS, "ERROR - UserDoesNotExist");
+            this.addMessageError(REJ_CS_INDEX_OUT_OF_RANGE, "ERROR - IndexOutOfRange");
+            this.addMessageError(REJ_CS_SESSIONID_IS_NULL, "ERROR - NullSessionID");
+            this.addMessageError(REJ_CS_UNVALID_LINE_NUMBER, "ERROR - UnvalidLineNumber");
+            this.addMessageError(REJ_CS_UNVALID_LOGIN, "ERROR - UnvalidLogin");
+            this.addMessageError(REJ_CS_UNVALID_HOSTNAME, "ERROR - UnvalidHostName");
+            this.addMessageError(REJ_CS_TIMEOUT_EXPIRED, "ERROR - TimeoutExpired");
+            this.addMessageError(REJ_CS_PROXY_AUTHENTICATION_FAILED, "ERROR - ProxyAuthenticationFailed");
+            this.addMessageError(REJ_CS_CONNECTION_FAILED, "ERROR - ConnectionFailed");
+            this.addMessageError(REJ_CS_XML_PARSING_ERROR, "ERROR - XmlParsingError");
+            this.addMessageError(REJ_BAD_SESSIONID, "ERROR - BadSessionId");
         }
 
         /// <summary>
@@ -104,9 +104,8 @@ namespace AdminCS
                     m_Instance.addMessageError(iError, strMessage);
                 }
             }
-            catch (Exception exception)
+            catch (Exception)
             {
-                exception.ToString();
             }
         }
 
@@ -151,7 +150,7 @@ namespace AdminCS
         {
             // Starts as the internal-error code (-38), which is returned for any exception that is
             // not a web or XML error and when classification itself throws.
-            int iError = -38;
+            int iError = REJ_CS_INTERNAL_ERROR;
             try
             {
                 if (ex is TargetInvocationException)
@@ -164,11 +163,11 @@ namespace AdminCS
                 if (ex is System.Net.WebException)
                 {
                     System.Net.WebException exception = (System.Net.WebException)ex;
-                    iError = -103;
+                    iError = REJ_CS_CONNECTION_FAILED;
                     if (exception.Status == System.Net.WebExceptionStatus.Timeout)
                     {
                         CSBase.RallarexTrace.Trace("TimeoutException");
-                        iError = -101;
+                        iError = REJ_CS_TIMEOUT_EXPIRED;
                     }
                     else
                     {
@@ -181,30 +180,30 @@ namespace AdminCS
                         if ((response != null) && (response.StatusCode == System.Net.HttpStatusCode.ProxyAuthenticationRequired))
                         {
                             CSBase.RallarexTrace.Trace("ProxyAuthenticationFailed");
-                            iError = -102;
+                            iError = REJ_CS_PROXY_AUTHENTICATION_FAILED;
                         }
                         else
                         {
                             CSBase.RallarexTrace.Trace("ConnectionFailed");
-                            iError = -103;
+                            iError = REJ_CS_CONNECTION_FAILED;
                         }
                     }
                 }
                 else if (ex is System.Xml.XmlException)
                 {
                     CSBase.RallarexTrace.Trace("XmlException");
-                    iError = -104;
+                    iError = REJ_CS_XML_PARSING_ERROR;
                 }
                 // Logs the full exception after classification, using the unwrapped inner
                 // exception when there was one.
                 CSBase.RallarexTrace.Trace(ex.ToString());
             }
-            catch (Exception exception2)
+            catch (Exception e)
             {
                 // Logging failures are swallowed so the method always returns a code.
                 try
                 {
-                    CSBase.RallarexTrace.Trace(4, exception2.ToString());
+                    CSBase.RallarexTrace.Trace(CSBase.RallarexTrace.LEVEL_CRITICAL_ERROR, e.ToString());
                 }
                 catch
                 {
