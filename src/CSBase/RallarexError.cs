@@ -135,10 +135,9 @@ namespace CSBase
 					addMessageError(iError, strMessage);
 				}
 			}
-			catch(Exception e)
+			catch(Exception)
 			{
 				// Failures are swallowed, so the caller gets no sign the message was not stored.
-				e.ToString();
 			}
 		}
 

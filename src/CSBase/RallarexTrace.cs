@@ -89,7 +89,7 @@ namespace CSBase
 				// the calling assembly and this one.
 				File.Delete(m_strFileName);
 
-				StreamWriter delChecker = File.CreateText(m_strFileName);
+				StreamWriter headerWriter = File.CreateText(m_strFileName);
 
 				// loop through all relevant assemblies
 				Assembly[] assemblies = new Assembly[] { RallarexTrace.m_callingAssembly, Assembly.GetExecutingAssembly() };
@@ -98,20 +98,19 @@ namespace CSBase
 					if (asm != null)
 					{
 						// start log
-						delChecker.WriteLine("------------------------------------------------------------------------");
-						delChecker.WriteLine("Name      : " + asm.GetName().Name);
-						delChecker.WriteLine("Version   : " + asm.GetName().Version);
-						delChecker.WriteLine("Code Base : " + asm.GetName().CodeBase);
+						headerWriter.WriteLine("------------------------------------------------------------------------");
+						headerWriter.WriteLine("Name      : " + asm.GetName().Name);
+						headerWriter.WriteLine("Version   : " + asm.GetName().Version);
+						headerWriter.WriteLine("Code Base : " + asm.GetName().CodeBase);
 					}
 				}
 
 				// end log
-				delChecker.WriteLine("------------------------------------------------------------------------");
-				delChecker.Close();	
+				headerWriter.WriteLine("------------------------------------------------------------------------");
+				headerWriter.Close();	
 			}
-			catch(Exception e)
+			catch(Exception)
 			{
-				e.ToString();
 			}
 		}
 
@@ -239,12 +238,12 @@ namespace CSBase
 					}
 					else
 					{
-						string message2;
+						string stampedMessage;
 						DateTime dateTime = DateTime.Now;
 		
 						// A message at 45 ms gives "...:045]" followed directly by the message
 						// text.
-						message2 = "[" + dateTime.ToString() + ":" + dateTime.Millisecond.ToString("000") + "]" + message;
+						stampedMessage = "[" + dateTime.ToString() + ":" + dateTime.Millisecond.ToString("000") + "]" + message;
 		
 						// The default LEVEL_DEBUG passes everything. SetLevel(LEVEL_ERROR) keeps
 						// only levels 3 and 4, which drops every Trace(string) call.
@@ -252,7 +251,7 @@ namespace CSBase
 						{
 							if (m_bWriteInConsole)
 							{
-								Console.WriteLine(message2);
+								Console.WriteLine(stampedMessage);
 							}
 							if (m_bWriteInFile)
 							{
@@ -264,7 +263,7 @@ namespace CSBase
 								{
 									try
 									{
-										stream.WriteLine(message2);
+										stream.WriteLine(stampedMessage);
 									}
 									finally
 									{
