@@ -41,7 +41,7 @@ namespace AdminCS
       }
       catch(Exception ex)
       {
-        RallarexTrace.Trace(4, "Cannot create instance of CadminCentralServices");
+        RallarexTrace.Trace(TraceLevel.Fatal, "Cannot create instance of CadminCentralServices");
         RallarexError.ManageException(ex);
       }
     }
@@ -58,7 +58,7 @@ namespace AdminCS
       // The try and the catch both overwrite this value, so it is never returned as is. A caller
       // who sees -38 got it from the mapper or from ManageException. The same holds for every
       // method below that starts from -38.
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -72,12 +72,12 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error) ;
+      return error;
     }
 
     public Int32 SetProxyParameters(string strIPAddress, int iPort, string strLogin, string strPassword)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -88,12 +88,12 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error) ;
+      return error;
     }
 
     public Int32 SetDebugParameters(int iDebugFlag)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -104,7 +104,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error) ;
+      return error;
     }
 
     // ***************************
@@ -122,8 +122,8 @@ namespace AdminCS
       // it is set before the call. Out arguments are passed by reference, so if the mapper throws
       // after writing, the caller sees that partial value instead of 0. The same applies to every
       // out default in the methods below.
-      iCapabilities = 0;
-      int error = -38;
+      iCapabilities = ErrorDefinition.ADMIN_NO_CAPABILITY;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -134,7 +134,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -151,7 +151,7 @@ namespace AdminCS
       // This is named rallarexError because the parameter error already holds the code being
       // looked up. The return value tells whether the lookup itself worked. It is not the
       // looked-up code.
-      int rallarexError = -38;
+      int rallarexError = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -162,7 +162,7 @@ namespace AdminCS
         rallarexError = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)rallarexError);
+      return rallarexError;
     }
 
     /// <summary>
@@ -173,7 +173,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int LoginAdmin(string loginName, string strPassword)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -186,7 +186,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
 
@@ -198,7 +198,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int ChangePassword(string oldPassword, string newPassword)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -211,7 +211,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -220,7 +220,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int LogoutAdmin()
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -233,7 +233,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
 
@@ -243,7 +243,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int GetAdminProperties()
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -256,7 +256,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
 
@@ -271,7 +271,7 @@ namespace AdminCS
       // Null on failure, unless the mapper assigned it before throwing. Callers must check the
       // returned code before using the property.
       property = null;
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -282,7 +282,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
 
@@ -299,7 +299,7 @@ namespace AdminCS
       // Zero here together with a failing code means the read itself failed. It does not
       // necessarily mean the property has no value.
       iAvailable = 0;
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -310,7 +310,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -324,7 +324,7 @@ namespace AdminCS
     {
       iValue = 0;
       iAvailable = 0;
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -335,7 +335,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
 
@@ -347,7 +347,7 @@ namespace AdminCS
    /// <returns>the RALLAREX_ERROR code</returns>
     public int WriteAdminProperty(string strPropertyName, CSProperty property)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -358,7 +358,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
    /// <summary>
@@ -369,7 +369,7 @@ namespace AdminCS
    /// <returns>the RALLAREX_ERROR code</returns>
     public int WriteAdminPropertyInt(string strPropertyName, int iValue)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -380,7 +380,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
    /// <summary>
@@ -391,7 +391,7 @@ namespace AdminCS
    /// <returns>the RALLAREX_ERROR code</returns>
     public int WriteAdminPropertyString(string strPropertyName, string strValue)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -402,7 +402,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -411,7 +411,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int CommitAdminProperties()
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -424,7 +424,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     // ***************************
@@ -439,7 +439,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int CreateUser(int iLineNumber, string strLogin)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -453,7 +453,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -464,7 +464,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int CreateUserEx(string sLineNumber, string strLogin)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -477,7 +477,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
 
@@ -493,7 +493,7 @@ namespace AdminCS
       // Zero is also what the caller gets when the check fails. Read the returned code before
       // treating 0 as "user absent".
       iExist = 0;
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -504,7 +504,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
 
@@ -517,7 +517,7 @@ namespace AdminCS
     public int UserExistsByNumberEx(string sLineNumber, out int iExist)
     {
       iExist = 0;
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -528,7 +528,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
 
@@ -541,7 +541,7 @@ namespace AdminCS
     public int UserExistsByName(string strName, out int iExist)
     {
       iExist = 0;
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -552,7 +552,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
 
@@ -563,7 +563,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int DeleteUserByName(string strName)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
       try
       {
         // The name is passed through unchecked, so an empty or null name is left to the mapper to
@@ -574,7 +574,7 @@ namespace AdminCS
       {
         error = RallarexError.ManageException(ex);
       }
-      return ((Int32) error);
+      return error;
     }
 
     /// <summary>
@@ -584,7 +584,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int DeleteUserByNumber(int iLineNumber)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
       try
       {
         error = m_AdminCSMapper.DeleteUserByNumber(iLineNumber);
@@ -593,7 +593,7 @@ namespace AdminCS
       {
         error = RallarexError.ManageException(ex);
       }
-      return ((Int32) error);
+      return error;
     }
 
     /// <summary>
@@ -603,7 +603,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int DeleteUserByNumberEx(string sLineNumber)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
       try
       {
         error = m_AdminCSMapper.DeleteUserByNumberEx(sLineNumber);
@@ -612,7 +612,7 @@ namespace AdminCS
       {
         error = RallarexError.ManageException(ex);
       }
-      return ((Int32) error);
+      return error;
     }
 
 
@@ -625,7 +625,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int GetUserByNumber(int iLineNumber)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -638,7 +638,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -648,7 +648,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int GetUserByNumberEx(string sLineNumber)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -659,7 +659,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
 
@@ -674,7 +674,7 @@ namespace AdminCS
     public int ReadUserProperty(string strPropertyName, out CSProperty property)
     {
       property = null;
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -686,7 +686,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -700,7 +700,7 @@ namespace AdminCS
     {
       strValue = string.Empty;
       iAvailable = 0;
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -711,7 +711,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -725,7 +725,7 @@ namespace AdminCS
     {
       iValue = 0;
       iAvailable = 0;
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -736,7 +736,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -747,7 +747,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int WriteUserProperty(string strPropertyName, CSProperty property)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -758,7 +758,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -769,7 +769,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int WriteUserPropertyString(string strPropertyName, string strValue)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -780,7 +780,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -791,7 +791,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int WriteUserPropertyInt(string strPropertyName, int iValue)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -802,7 +802,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -811,7 +811,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int CommitUserProperties()
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -823,7 +823,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -832,7 +832,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int GetDefaultUserProperties()
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -845,7 +845,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -857,7 +857,7 @@ namespace AdminCS
     public int ReadDefaultUserProperty(string strPropertyName, out CSProperty property)
     {
       property = null;
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -868,7 +868,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -882,7 +882,7 @@ namespace AdminCS
     {
       strValue = string.Empty;
       iAvailable = 0;
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -893,7 +893,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -907,7 +907,7 @@ namespace AdminCS
     {
       iValue = 0;
       iAvailable = 0;
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -918,7 +918,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -927,7 +927,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int GetSecuritySettings()
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -940,7 +940,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -952,7 +952,7 @@ namespace AdminCS
     public int ReadSecuritySettingsProperty(string strPropertyName, out CSProperty property)
     {
       property = null;
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -963,7 +963,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -977,7 +977,7 @@ namespace AdminCS
     {
       strValue = string.Empty;
       iAvailable = 0;
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -988,7 +988,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -1002,7 +1002,7 @@ namespace AdminCS
     {
       iValue = 0;
       iAvailable = 0;
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -1013,7 +1013,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
 
@@ -1025,7 +1025,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int WriteSecuritySettingsProperty(string strPropertyName, CSProperty property)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -1036,7 +1036,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -1047,7 +1047,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int WriteSecuritySettingsInt(string strPropertyName, int iValue)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -1058,7 +1058,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -1069,7 +1069,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int WriteSecuritySettingsString(string strPropertyName, string strValue)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -1080,7 +1080,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
 
@@ -1090,7 +1090,7 @@ namespace AdminCS
     /// <returns>the RALLAREX_ERROR code</returns>
     public int CommitSecuritySettings()
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
       {
@@ -1101,7 +1101,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -1143,7 +1143,7 @@ namespace AdminCS
       string attrMapPhotoLink
       )
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
       // This trace runs before the try block, so anything it throws is not converted into an error
       // code and reaches the COM caller directly. The same holds for the traces at the top of the
       // other directory connector methods.
@@ -1176,7 +1176,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -1224,7 +1224,7 @@ namespace AdminCS
       Int64 securTLSCertLevel
       )
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
       RallarexTrace.Trace(" CadminCentralService.cs file inside SetLDAPConnectorProperties");
       try
       {
@@ -1257,7 +1257,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -1300,7 +1300,7 @@ namespace AdminCS
       string attrMapPhotoLink,
       out string label)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
       // The label starts empty, so on failure the caller gets an empty string rather than null,
       // unless the mapper assigned it before throwing.
       label = "";
@@ -1333,7 +1333,7 @@ namespace AdminCS
       {
         error = RallarexError.ManageException(ex);
       }
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -1382,7 +1382,7 @@ namespace AdminCS
       Int64 securTLSCertLevel,
       out string label)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
       // The label starts empty, so the catch path still returns a non-null label.
       label = "";
       RallarexTrace.Trace(" CadminCentralService.cs file inside TestLDAPConnectorProperties");
@@ -1415,7 +1415,7 @@ namespace AdminCS
       {
         error = RallarexError.ManageException(ex);
       }
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -1441,7 +1441,7 @@ namespace AdminCS
       out string attrMapEmail,
       out int length)
     {
-     int error = -38;
+     int error = ErrorDefinition.ACS_ADMIN_FAILURE;
       // Every out value is reset so that a failure returns empty strings and zeros. Note that
       // globalentity comes back as a string here, while the setters take it as an int, so callers
       // convert it themselves.
@@ -1483,7 +1483,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -1514,7 +1514,7 @@ namespace AdminCS
       out string attrMapPhotoLink,
       out int length)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
       length = 0;
       globalentity = "";
       globalname = "";
@@ -1563,7 +1563,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     /// <summary>
@@ -1600,7 +1600,7 @@ namespace AdminCS
       out Int64 securTLSCertLevel,
       out int length)
     {
-      int error = -38;
+      int error = ErrorDefinition.ACS_ADMIN_FAILURE;
       length = 0;
       globalentity = "";
       globalname = "";
@@ -1655,7 +1655,7 @@ namespace AdminCS
         error = RallarexError.ManageException(ex);
       }
 
-      return ((Int32)error);
+      return error;
     }
 
     #region IDisposable Members
