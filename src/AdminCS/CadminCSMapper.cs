@@ -25,7 +25,7 @@ namespace AdminCS
 		private const string DISABLE_SETPHONESETNAME = "00000";
 
 		private string m_strSessionId = string.Empty;
-		private string tmp_strSessionId = string.Empty;
+		private string m_strSecuritySettingsSessionId = string.Empty;
 
 		/* IP Address the ASA can connect to */
 		private string m_strIPAddress = string.Empty;
@@ -72,7 +72,7 @@ namespace AdminCS
 				RallarexTrace.Trace("    (Framework .NET v" + Environment.Version.ToString() + ")");
 
 				//all supported protocols by NAPI
-				ServicePointManager.SecurityProtocol = (SecurityProtocolType)(SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12 | SecurityProtocolType.Tls13);
+				ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12 | SecurityProtocolType.Tls13;
 				ServicePointManager.Expect100Continue = false;
 				ServicePointManager.UseNagleAlgorithm = false;
 				ServicePointManager.ServerCertificateValidationCallback =
@@ -424,7 +424,7 @@ namespace AdminCS
 				if (strIPAddress == string.Empty || strIPAddress == "")
 				{
 					RallarexTrace.Trace(TraceLevel.Error, "The hostname is not valid !");
-					return_code = (int)CSBase.ErrorDefinition.ACS_ADMIN_INVALID_INPUT_DATA;
+					return_code = CSBase.ErrorDefinition.ACS_ADMIN_INVALID_INPUT_DATA;
 				}
 				else
 				{
@@ -461,7 +461,7 @@ namespace AdminCS
 				if (strIPAddress == string.Empty || strIPAddress == "")
 				{
 					RallarexTrace.Trace(TraceLevel.Error, "The proxy name is not valid !");
-					return_code = (int)CSBase.ErrorDefinition.ACS_ADMIN_INVALID_INPUT_DATA;
+					return_code = CSBase.ErrorDefinition.ACS_ADMIN_INVALID_INPUT_DATA;
 				}
 				else
 				{
@@ -683,7 +683,7 @@ namespace AdminCS
 				{
 					return_code = m_GlobalData.getPropertyAvailabilityByName(strPropertyName, out iAvailability);
 
-					if (iAvailability != 0)
+					if (iAvailability != CSProperty.PROPERTY_NC)
 					{
 						return_code = m_GlobalData.getPropertyByName(strPropertyName, out property);
 						return_code = ErrorDefinition.ACS_OK;
@@ -723,7 +723,7 @@ namespace AdminCS
 				if (m_GlobalData != null)
 				{
 					return_code = m_GlobalData.getPropertyAvailabilityByName(strPropertyName, out iCurAvailable);
-					if (iCurAvailable != 0)
+					if (iCurAvailable != CSProperty.PROPERTY_NC)
 					{
 						return_code = m_GlobalData.getStringPropertyByName(strPropertyName,
 							out strCurValue, out iAvailable);
@@ -766,7 +766,7 @@ namespace AdminCS
 				if (m_GlobalData != null)
 				{
 					return_code = m_GlobalData.getPropertyAvailabilityByName(strPropertyName, out iCurAvailable);
-					if (iCurAvailable != 0)
+					if (iCurAvailable != CSProperty.PROPERTY_NC)
 					{
 						return_code = m_GlobalData.getIntPropertyByName(strPropertyName, out iCurValue, out iAvailable);
 						iValue = iCurValue;
@@ -805,14 +805,14 @@ namespace AdminCS
 				{
 					return_code = m_GlobalData.getPropertyAvailabilityByName(strPropertyName, out iAvailability);
 
-					if (iAvailability == 2)
+					if (iAvailability == CSProperty.PROPERTY_WRITE)
 					{
 						return_code = m_GlobalData.setPropertyByName(strPropertyName, property);
 					}
-					else if (iAvailability == 1)
+					else if (iAvailability == CSProperty.PROPERTY_READ)
 					{
 						RallarexTrace.Trace(TraceLevel.Error, "The property is read only");
-						return_code = (int)CSBase.ErrorDefinition.ACS_USER_INVALID_READ_ONLY;
+						return_code = CSBase.ErrorDefinition.ACS_USER_INVALID_READ_ONLY;
 					}
 					else
 					{
@@ -847,14 +847,14 @@ namespace AdminCS
 				{
 					return_code = m_GlobalData.getPropertyAvailabilityByName(strPropertyName, out iAvailability);
 
-					if (iAvailability == 2)
+					if (iAvailability == CSProperty.PROPERTY_WRITE)
 					{
 						return_code = m_GlobalData.setIntPropertyByName(strPropertyName, iValue);
 					}
-					else if (iAvailability == 1)
+					else if (iAvailability == CSProperty.PROPERTY_READ)
 					{
 						RallarexTrace.Trace(TraceLevel.Error, "The property is read only");
-						return_code = (int)CSBase.ErrorDefinition.ACS_USER_INVALID_READ_ONLY;
+						return_code = CSBase.ErrorDefinition.ACS_USER_INVALID_READ_ONLY;
 					}
 					else
 					{
@@ -888,14 +888,14 @@ namespace AdminCS
 				{
 					return_code = m_GlobalData.getPropertyAvailabilityByName(strPropertyName, out iAvailability);
 
-					if (iAvailability == 2)
+					if (iAvailability == CSProperty.PROPERTY_WRITE)
 					{
 						return_code = m_GlobalData.setStringPropertyByName(strPropertyName, strValue);
 					}
-					else if (iAvailability == 1)
+					else if (iAvailability == CSProperty.PROPERTY_READ)
 					{
 						RallarexTrace.Trace(TraceLevel.Error, "The property is read only");
-						return_code = (int)CSBase.ErrorDefinition.ACS_USER_INVALID_READ_ONLY;
+						return_code = CSBase.ErrorDefinition.ACS_USER_INVALID_READ_ONLY;
 					}
 					else
 					{
@@ -1207,7 +1207,7 @@ namespace AdminCS
 				{
 					return_code = m_UserData.getPropertyAvailabilityByName(strPropertyName, out iAvailability);
 
-					if (iAvailability != 0)
+					if (iAvailability != CSProperty.PROPERTY_NC)
 					{
 						return_code = m_UserData.getPropertyByName(strPropertyName, out property);
 						return_code = ErrorDefinition.ACS_OK;
@@ -1248,7 +1248,7 @@ namespace AdminCS
 				{
 					return_code = m_UserData.getPropertyAvailabilityByName(strPropertyName, out iCurAvailable);
 
-					if (iCurAvailable != 0)
+					if (iCurAvailable != CSProperty.PROPERTY_NC)
 					{
 						return_code = m_UserData.getStringPropertyByName(strPropertyName, out strCurValue, out iAvailable);
 						strValue = strCurValue.Trim();
@@ -1291,7 +1291,7 @@ namespace AdminCS
 				{
 					return_code = m_UserData.getPropertyAvailabilityByName(strPropertyName, out iCurAvailable);
 
-					if (iCurAvailable != 0)
+					if (iCurAvailable != CSProperty.PROPERTY_NC)
 					{
 						return_code = m_UserData.getIntPropertyByName(strPropertyName, out iCurValue, out iAvailable);
 						iValue = iCurValue;
@@ -1329,14 +1329,14 @@ namespace AdminCS
 				{
 					return_code = m_UserData.getPropertyAvailabilityByName(strPropertyName, out iAvailability);
 
-					if (iAvailability == 2)
+					if (iAvailability == CSProperty.PROPERTY_WRITE)
 					{
 						return_code = m_UserData.setPropertyByName(strPropertyName, property);
 					}
-					else if (iAvailability == 1)
+					else if (iAvailability == CSProperty.PROPERTY_READ)
 					{
 						RallarexTrace.Trace(TraceLevel.Error, "The property is read only");
-						return_code = (int)CSBase.ErrorDefinition.ACS_USER_INVALID_READ_ONLY;
+						return_code = CSBase.ErrorDefinition.ACS_USER_INVALID_READ_ONLY;
 					}
 					else
 					{
@@ -1370,14 +1370,14 @@ namespace AdminCS
 				{
 					return_code = m_UserData.getPropertyAvailabilityByName(strPropertyName, out iAvailability);
 
-					if (iAvailability == 2)
+					if (iAvailability == CSProperty.PROPERTY_WRITE)
 					{
 						return_code = m_UserData.setStringPropertyByName(strPropertyName, strValue);
 					}
-					else if (iAvailability == 1)
+					else if (iAvailability == CSProperty.PROPERTY_READ)
 					{
 						RallarexTrace.Trace(TraceLevel.Error, "The property is read only");
-						return_code = (int)CSBase.ErrorDefinition.ACS_USER_INVALID_READ_ONLY;
+						return_code = CSBase.ErrorDefinition.ACS_USER_INVALID_READ_ONLY;
 					}
 					else
 					{
@@ -1412,14 +1412,14 @@ namespace AdminCS
 				{
 					return_code = m_UserData.getPropertyAvailabilityByName(strPropertyName, out iAvailability);
 
-					if (iAvailability == 2)
+					if (iAvailability == CSProperty.PROPERTY_WRITE)
 					{
 						return_code = m_UserData.setIntPropertyByName(strPropertyName, iValue);
 					}
-					else if (iAvailability == 1)
+					else if (iAvailability == CSProperty.PROPERTY_READ)
 					{
 						RallarexTrace.Trace(TraceLevel.Error, "The property is read only");
-						return_code = (int)CSBase.ErrorDefinition.ACS_USER_INVALID_READ_ONLY;
+						return_code = CSBase.ErrorDefinition.ACS_USER_INVALID_READ_ONLY;
 					}
 					else
 					{
@@ -1645,7 +1645,7 @@ namespace AdminCS
 				InitConnection();
 				CSBase.OxoServiceWrapper.GetOXOSecuritySettingsInvoke invoke = m_OxoServiceFactory.CreategetOXOSecuritySettingsInvoke();
 				invoke.sessionId = m_strSessionId;
-				tmp_strSessionId = m_strSessionId;
+				m_strSecuritySettingsSessionId = m_strSessionId;
 
 				CSBase.OxoServiceWrapper.GetOXOSecuritySettingsResult result = m_XmlOxoService.getOXOSecuritySettings(invoke);
 				return_code = result.status.code;
@@ -1687,7 +1687,7 @@ namespace AdminCS
 				{
 					return_code = m_SecuritySettings.getPropertyAvailabilityByName(strPropertyName, out iAvailability);
 
-					if (iAvailability != 0)
+					if (iAvailability != CSProperty.PROPERTY_NC)
 					{
 						return_code = m_SecuritySettings.getPropertyByName(strPropertyName, out property);
 						return_code = ErrorDefinition.ACS_OK;
@@ -1727,7 +1727,7 @@ namespace AdminCS
 				if (m_SecuritySettings != null)
 				{
 					return_code = m_SecuritySettings.getPropertyAvailabilityByName(strPropertyName, out iCurAvailable);
-					if (iCurAvailable != 0)
+					if (iCurAvailable != CSProperty.PROPERTY_NC)
 					{
 						return_code = m_SecuritySettings.getStringPropertyByName(strPropertyName,
 							out strCurValue, out iAvailable);
@@ -1771,7 +1771,7 @@ namespace AdminCS
 				{
 					return_code = m_SecuritySettings.getPropertyAvailabilityByName(strPropertyName, out iCurAvailable);
 
-					if (iCurAvailable != 0)
+					if (iCurAvailable != CSProperty.PROPERTY_NC)
 					{
 						return_code = m_SecuritySettings.getIntPropertyByName(strPropertyName, out iCurValue, out iAvailable);
 						iValue = iCurValue;
@@ -1779,7 +1779,7 @@ namespace AdminCS
 					}
 					else
 					{
-						return_code = (int)CSBase.ErrorDefinition.ACS_USER_INVALID_AVAILABLE;
+						return_code = CSBase.ErrorDefinition.ACS_USER_INVALID_AVAILABLE;
 						RallarexTrace.Trace(TraceLevel.Error, "The property is not communicated");
 					}
 				}
@@ -1809,14 +1809,14 @@ namespace AdminCS
 				if (m_SecuritySettings != null)
 				{
 					return_code = m_SecuritySettings.getPropertyAvailabilityByName(strPropertyName, out iAvailability);
-					if (iAvailability == 2)
+					if (iAvailability == CSProperty.PROPERTY_WRITE)
 					{
 						return_code = m_SecuritySettings.setPropertyByName(strPropertyName, property);
 					}
-					else if (iAvailability == 1)
+					else if (iAvailability == CSProperty.PROPERTY_READ)
 					{
 						RallarexTrace.Trace(TraceLevel.Error, "The property is read only");
-						return_code = (int)CSBase.ErrorDefinition.ACS_USER_INVALID_READ_ONLY;
+						return_code = CSBase.ErrorDefinition.ACS_USER_INVALID_READ_ONLY;
 					}
 					else
 					{
@@ -1847,9 +1847,9 @@ namespace AdminCS
 			{
 				InitConnection();
 
-				if (string.Compare(m_strSessionId, tmp_strSessionId) != 0)
+				if (string.Compare(m_strSessionId, m_strSecuritySettingsSessionId) != 0)
 				{
-					tmp_strSessionId = m_strSessionId;
+					m_strSecuritySettingsSessionId = m_strSessionId;
 					if (m_SecuritySettings == null)
 						m_SecuritySettings = new CSSecuritySettings();
 				}
@@ -1857,14 +1857,14 @@ namespace AdminCS
 				{
 					return_code = m_SecuritySettings.getPropertyAvailabilityByName(strPropertyName, out iAvailability);
 
-					if (iAvailability == 2)
+					if (iAvailability == CSProperty.PROPERTY_WRITE)
 					{
 						return_code = m_SecuritySettings.setStringPropertyByName(strPropertyName, strValue);
 					}
-					else if (iAvailability == 1)
+					else if (iAvailability == CSProperty.PROPERTY_READ)
 					{
 						RallarexTrace.Trace(TraceLevel.Error, "The property is read only");
-						return_code = (int)CSBase.ErrorDefinition.ACS_USER_INVALID_READ_ONLY;
+						return_code = CSBase.ErrorDefinition.ACS_USER_INVALID_READ_ONLY;
 					}
 					else
 					{
@@ -1898,11 +1898,11 @@ namespace AdminCS
 				{
 					return_code = m_SecuritySettings.getPropertyAvailabilityByName(strPropertyName, out iAvailability);
 
-					if (iAvailability == 2)
+					if (iAvailability == CSProperty.PROPERTY_WRITE)
 					{
 						return_code = m_SecuritySettings.setIntPropertyByName(strPropertyName, iValue);
 					}
-					else if (iAvailability == 1)
+					else if (iAvailability == CSProperty.PROPERTY_READ)
 					{
 						RallarexTrace.Trace(TraceLevel.Error, "The property is read only");
 						return_code = ErrorDefinition.ACS_USER_INVALID_READ_ONLY;
