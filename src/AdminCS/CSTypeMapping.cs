@@ -99,7 +99,7 @@ namespace AdminCS
             nAttributes = 0;
 
             csData.getIntPropertyByName(strPropertyName, out nValue, out nAttributes);
-            return System.Convert.ToInt32(nValue);
+            return nValue;
         }
 
         public static void convertValueIntFromOXO(FieldAccessor accessor, string fieldName, CSData csData, string strPropertyName)
@@ -126,15 +126,11 @@ namespace AdminCS
         {
             RallarexTrace.Trace("Converting value " + fieldName);
 
-            Int64 nOXOValue;
             int nValue = 0, nAttributes = 0;
             csData.getIntPropertyByName(strPropertyName, out nValue, out nAttributes);
-            // nValue is already an int, so this is an identity conversion, then a widening to
-            // Int64.
-            nOXOValue = System.Convert.ToInt32(nValue);
             try
             {
-                accessor.setPropertyValueLong(fieldName, nOXOValue);
+                accessor.setPropertyValueLong(fieldName, nValue);
             }
             catch (FieldNotPresentException)
             {
@@ -163,15 +159,13 @@ namespace AdminCS
         {
             RallarexTrace.Trace("Converting value " + fieldName);
 
-            DateTime oxoValue;
             DateTime admValue = DateTime.MinValue;
             int nAttributes = 0;
             csData.getDateTimePropertyByName(strPropertyName, out admValue, out nAttributes);
-            oxoValue = admValue;
 
             try
             {
-                accessor.setPropertyValueDateTime(fieldName, oxoValue);
+                accessor.setPropertyValueDateTime(fieldName, admValue);
             }
             catch (FieldNotPresentException)
             {
@@ -242,15 +236,14 @@ namespace AdminCS
         /// </summary>
         public static int ConvertUserData_OxoProfile(CSUserData cs_user, OXOuserProfile oxo_profile, OxoServiceFactory factory)
         {
-            int retCode = -38;
+            int retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
             RallarexTrace.Trace("ConvertUserData_OxoProfile ");
             try
             {
                 if (cs_user != null)
                 {
                     string strValue = string.Empty;
-                    int nValue = 0,
-                    nAttributes = 0;
+                    int nAttributes = 0;
 
                     cs_user.getStringPropertyByName(CSUserData.USER_NAME, out strValue, out nAttributes);
                     // Only an exactly empty name gets the placeholder. A null name is not equal to
@@ -309,16 +302,16 @@ namespace AdminCS
                     oxo_profile.setPropertyValueLong("nomadic", convertValueInt(cs_user, CSUserData.USER_NOMADIC_RIGHT));
                     oxo_profile.setPropertyValueLong("user_state", convertValueInt(cs_user, CSUserData.USER_STATE));
                     convertValueIntToOXO(cs_user, CSUserData.USER_RIGHTS, oxo_profile, "rights");
-                    int nNotif = 0, nAASDP = 0, nAASMWP = 0, nAASINFO = 0, nAASSTUDIO = 0, nAASALL = 0, nAASINT = 0, nAASSORTEE = 0, nAASENTRANTE = 0, nAASINSATISFAITE = 0;
-                    cs_user.getIntPropertyByName(CSUserData.USER_VMAIL_NOTIF_OPT, out nNotif, out nAttributes);
+                    int nOptions = 0, nNotify = 0, nUrl = 0, nAttachment = 0, nAutodelete = 0, nExternal = 0, nInternal = 0, nOutgoing = 0, nIncoming = 0, nUnanswered = 0;
+                    cs_user.getIntPropertyByName(CSUserData.USER_VMAIL_NOTIF_OPT, out nOptions, out nAttributes);
 
-                    if (nNotif >= 8)
+                    if (nOptions >= 8)
                     {
-                        nAASSTUDIO = 1;
+                        nAutodelete = 1;
                     }
                     else
                     {
-                        nAASSTUDIO = 0;
+                        nAutodelete = 0;
                     }
 
                     // The thresholds peel bits from the top down, and each test adds the weights
@@ -326,121 +319,121 @@ namespace AdminCS
                     // and 10>=11 fails, so only autodelete and url are sent. For 0 to 15 this is
                     // the same as testing bits 3 to 0. Any value above 15 sets all four flags, and
                     // any negative value clears them all.
-                    if (nNotif >= (8 * nAASSTUDIO + 4))
+                    if (nOptions >= (8 * nAutodelete + 4))
                     {
-                        nAASINFO = 1;
+                        nAttachment = 1;
                     }
                     else
                     {
-                        nAASINFO = 0;
+                        nAttachment = 0;
                     }
 
-                    if (nNotif >= (8 * nAASSTUDIO + 4 * nAASINFO + 2))
+                    if (nOptions >= (8 * nAutodelete + 4 * nAttachment + 2))
                     {
-                        nAASMWP = 1;
+                        nUrl = 1;
                     }
                     else
                     {
-                        nAASMWP = 0;
+                        nUrl = 0;
                     }
 
-                    if (nNotif >= (8 * nAASSTUDIO + 4 * nAASINFO + 2 * nAASMWP + 1))
+                    if (nOptions >= (8 * nAutodelete + 4 * nAttachment + 2 * nUrl + 1))
                     {
-                        nAASDP = 1;
+                        nNotify = 1;
                     }
                     else
                     {
-                        nAASDP = 0;
+                        nNotify = 0;
                     }
 
                     // The factory supplies a new options object, which replaces whatever the
                     // profile held. All four flags are then set explicitly.
                     oxo_profile.vmailNotificationOptions = factory.CreateNotifyVoiceMailOptions();
-                    oxo_profile.vmailNotificationOptions.autodelete = (nAASSTUDIO == 1) ? true : false;
-                    oxo_profile.vmailNotificationOptions.attachment = (nAASINFO == 1) ? true : false;
-                    oxo_profile.vmailNotificationOptions.url = (nAASMWP == 1) ? true : false;
-                    oxo_profile.vmailNotificationOptions.notify = (nAASDP == 1) ? true : false;
+                    oxo_profile.vmailNotificationOptions.autodelete = nAutodelete == 1;
+                    oxo_profile.vmailNotificationOptions.attachment = nAttachment == 1;
+                    oxo_profile.vmailNotificationOptions.url = nUrl == 1;
+                    oxo_profile.vmailNotificationOptions.notify = nNotify == 1;
 
-                    cs_user.getIntPropertyByName(CSUserData.USER_INCOMING_CALL_NOTIF_OPT, out nNotif, out nAttributes);
+                    cs_user.getIntPropertyByName(CSUserData.USER_INCOMING_CALL_NOTIF_OPT, out nOptions, out nAttributes);
 
-                    if (nNotif >= 32)
+                    if (nOptions >= 32)
                     {
-                        nAASALL = 1;
+                        nExternal = 1;
                     }
                     else
                     {
-                        nAASALL = 0;
+                        nExternal = 0;
                     }
 
-                    if (nNotif >= (32 * nAASALL + 16))
+                    if (nOptions >= (32 * nExternal + 16))
                     {
-                        nAASINT = 1;
+                        nInternal = 1;
                     }
                     else
                     {
-                        nAASINT = 0;
+                        nInternal = 0;
                     }
 
                     // Same peeling over six bits. For 37: 37>=32 sets external, 37>=48 fails,
                     // 37>=40 fails, 37>=36 sets incoming, 37>=38 fails and 37>=37 sets notify.
                     // Values above 63 set every flag, and negative values clear them.
-                    if (nNotif >= (32 * nAASALL + 16 * nAASINT + 8))
+                    if (nOptions >= (32 * nExternal + 16 * nInternal + 8))
                     {
-                        nAASSORTEE = 1;
+                        nOutgoing = 1;
                     }
                     else
                     {
-                        nAASSORTEE = 0;
+                        nOutgoing = 0;
                     }
 
-                    if (nNotif >= (32 * nAASALL + 16 * nAASINT + 8 * nAASSORTEE + 4))
+                    if (nOptions >= (32 * nExternal + 16 * nInternal + 8 * nOutgoing + 4))
                     {
-                        nAASENTRANTE = 1;
+                        nIncoming = 1;
                     }
                     else
                     {
-                        nAASENTRANTE = 0;
+                        nIncoming = 0;
                     }
 
-                    if (nNotif >= (32 * nAASALL + 16 * nAASINT + 8 * nAASSORTEE + 4 * nAASENTRANTE + 2))
+                    if (nOptions >= (32 * nExternal + 16 * nInternal + 8 * nOutgoing + 4 * nIncoming + 2))
                     {
-                        nAASINSATISFAITE = 1;
+                        nUnanswered = 1;
                     }
                     else
                     {
-                        nAASINSATISFAITE = 0;
+                        nUnanswered = 0;
                     }
 
-                    if (nNotif >= (32 * nAASALL + 16 * nAASINT + 8 * nAASSORTEE + 4 * nAASENTRANTE + 2 * nAASINSATISFAITE + 1))
+                    if (nOptions >= (32 * nExternal + 16 * nInternal + 8 * nOutgoing + 4 * nIncoming + 2 * nUnanswered + 1))
                     {
-                        nAASDP = 1;
+                        nNotify = 1;
                     }
                     else
                     {
-                        nAASDP = 0;
+                        nNotify = 0;
                     }
 
                     // A new object again. All six flags are set, so none keeps an earlier value.
                     oxo_profile.callNotificationOptions = factory.CreateNotifyCallLogOptions();
-                    oxo_profile.callNotificationOptions.external = (nAASALL == 1) ? true : false;
-                    oxo_profile.callNotificationOptions.@internal = (nAASINT == 1) ? true : false;
-                    oxo_profile.callNotificationOptions.outgoing = (nAASSORTEE == 1) ? true : false;
-                    oxo_profile.callNotificationOptions.incoming = (nAASENTRANTE == 1) ? true : false;
-                    oxo_profile.callNotificationOptions.unanswered = (nAASINSATISFAITE == 1) ? true : false;
-                    oxo_profile.callNotificationOptions.notify = (nAASDP == 1) ? true : false;
+                    oxo_profile.callNotificationOptions.external = nExternal == 1;
+                    oxo_profile.callNotificationOptions.@internal = nInternal == 1;
+                    oxo_profile.callNotificationOptions.outgoing = nOutgoing == 1;
+                    oxo_profile.callNotificationOptions.incoming = nIncoming == 1;
+                    oxo_profile.callNotificationOptions.unanswered = nUnanswered == 1;
+                    oxo_profile.callNotificationOptions.notify = nNotify == 1;
 
-                    retCode = 0;
+                    retCode = ErrorDefinition.ACS_OK;
                 }
                 else
                 {
-                    RallarexTrace.Trace(3, "The User Properties are not initialized");
+                    RallarexTrace.Trace(RallarexTrace.LEVEL_ERROR, "The User Properties are not initialized");
                     /* By default retCode stays invalid */
                 }
             }
             catch (Exception e)
             {
                 RallarexTrace.Trace(e.ToString());
-                retCode = -38;
+                retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
             }
 
             return retCode;
@@ -452,7 +445,7 @@ namespace AdminCS
         /// </summary>
         public static int ConvertOxoProfile_UserData(OXOuserProfile oxo_profile, out CSUserData cs_user)
         {
-            int retCode = -38;
+            int retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
 
             RallarexTrace.Trace("ConvertOxoProfile_UserData ");
             // The object is created before the try, so the out value is never null. It may still
@@ -514,65 +507,65 @@ namespace AdminCS
 
                 convertValueIntFromOXO(oxo_profile, "rights", cs_user, CSUserData.USER_RIGHTS);
 
-                int nNotif = 0;
+                int nOptions = 0;
                 // These weights must match the thresholds in ConvertUserData_OxoProfile: notify 1,
                 // url 2, attachment 4, autodelete 8. Changing one side alone breaks the round
                 // trip. A null options object throws here, so -38 is returned after the user
                 // fields are already filled.
                 if (oxo_profile.vmailNotificationOptions.notify)
                 {
-                    nNotif += 1;
+                    nOptions += 1;
                 }
                 if (oxo_profile.vmailNotificationOptions.url)
                 {
-                    nNotif += 2;
+                    nOptions += 2;
                 }
                 if (oxo_profile.vmailNotificationOptions.attachment)
                 {
-                    nNotif += 4;
+                    nOptions += 4;
                 }
                 if (oxo_profile.vmailNotificationOptions.autodelete)
                 {
-                    nNotif += 8;
+                    nOptions += 8;
                 }
 
-                cs_user.setIntPropertyByName(CSUserData.USER_VMAIL_NOTIF_OPT, nNotif);
+                cs_user.setIntPropertyByName(CSUserData.USER_VMAIL_NOTIF_OPT, nOptions);
 
 
-                nNotif = 0;
+                nOptions = 0;
                 // The weights are notify 1, unanswered 2, incoming 4, outgoing 8, internal 16 and
                 // external 32. For example, external, incoming and notify together give 37.
                 if (oxo_profile.callNotificationOptions.notify)
                 {
-                    nNotif += 1;
+                    nOptions += 1;
                 }
                 if (oxo_profile.callNotificationOptions.unanswered)
                 {
-                    nNotif += 2;
+                    nOptions += 2;
                 }
                 if (oxo_profile.callNotificationOptions.incoming)
                 {
-                    nNotif += 4;
+                    nOptions += 4;
                 }
                 if (oxo_profile.callNotificationOptions.outgoing)
                 {
-                    nNotif += 8;
+                    nOptions += 8;
                 }
                 if (oxo_profile.callNotificationOptions.@internal)
                 {
-                    nNotif += 16;
+                    nOptions += 16;
                 }
                 if (oxo_profile.callNotificationOptions.external)
                 {
-                    nNotif += 32;
+                    nOptions += 32;
                 }
-                cs_user.setIntPropertyByName(CSUserData.USER_INCOMING_CALL_NOTIF_OPT, nNotif);
-                retCode = 0;
+                cs_user.setIntPropertyByName(CSUserData.USER_INCOMING_CALL_NOTIF_OPT, nOptions);
+                retCode = ErrorDefinition.ACS_OK;
             }
             catch (Exception e)
             {
                 RallarexTrace.Trace(e.ToString());
-                retCode = -38;
+                retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
             }
             return retCode;
         }
@@ -584,7 +577,7 @@ namespace AdminCS
         /// </summary>
         public static int ConvertOxoGlobal_GlobalData(OXOGlobalProperties oxo_global, out CSGlobalData cs_global)
         {
-            int retCode = -38;
+            int retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
 
             RallarexTrace.Trace("ConvertOxoGlobal_GlobalData ");
             // Created before the try, so the caller always gets an object, possibly partly filled.
@@ -639,8 +632,8 @@ namespace AdminCS
                     // From 510 on, mask 2 gives the in-service flag and mask 1 gives activation.
                     // For example, 3 gives 1 and 1, and 2 gives 1 and 0. Any higher bits are
                     // dropped.
-                    cs_global.setIntPropertyByName("EmailNotification_InService", (nTmpValue & 2) != 0 ? 1 : 0);
-                    cs_global.setIntPropertyByName("EmailNotification_activate", (nTmpValue & 1) != 0 ? 1 : 0);
+                    cs_global.setIntPropertyByName("EmailNotification_InService", (nTmpValue & CSGlobalData.EMAIL_NOTIF_IN_SERVICE_MASK) != 0 ? 1 : 0);
+                    cs_global.setIntPropertyByName("EmailNotification_activate", (nTmpValue & CSGlobalData.EMAIL_NOTIF_ACTIVATE_MASK) != 0 ? 1 : 0);
                 }
 
                 // This is copied for every release, so below 510 it holds the same number as
@@ -656,12 +649,12 @@ namespace AdminCS
                 cs_global.setIntPropertyByName("PIMphony_topology", Convert.ToInt32(oxo_global.getPropertyValueLong("defaultPimphony_topology")));
                 cs_global.setIntPropertyByName("DefaultCallNotificationOptions", Convert.ToInt32(oxo_global.getPropertyValueLong("defaultCallNotificationOptions")));
                 convertValueDateTimeFromOXO(oxo_global, "lastSyncDate", cs_global, "LastSyncDate");
-                retCode = 0;
+                retCode = ErrorDefinition.ACS_OK;
             }
             catch (Exception e)
             {
                 RallarexTrace.Trace(e.ToString());
-                retCode = -38;
+                retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
             }
             return retCode;
         }
@@ -673,7 +666,7 @@ namespace AdminCS
         /// </summary>
         public static int ConvertGlobalData_OxoGlobal(CSGlobalData cs_global, OXOGlobalProperties oxo_global)
         {
-            int retCode = -38;
+            int retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
 
             RallarexTrace.Trace("ConvertGlobalData_OxoGlobal ");
 
@@ -749,18 +742,18 @@ namespace AdminCS
                     oxo_global.setPropertyValueLong("defaultCallNotificationOptions", convertValueInt(cs_global, "DefaultCallNotificationOptions"));
 
                     convertValueDateTimeToOXO(cs_global, "LastSyncDate", oxo_global, "lastSyncDate");
-                    retCode = 0;
+                    retCode = ErrorDefinition.ACS_OK;
                 }
                 else
                 {
-                    RallarexTrace.Trace(3, "The Global Properties are not initialized");
+                    RallarexTrace.Trace(RallarexTrace.LEVEL_ERROR, "The Global Properties are not initialized");
                     /* By default retCode stays invalid */
                 }
             }
             catch (Exception e)
             {
                 RallarexTrace.Trace(e.ToString());
-                retCode = -38;
+                retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
             }
             return retCode;
         }
@@ -812,7 +805,7 @@ namespace AdminCS
             catch (Exception e)
             {
                 RallarexTrace.Trace("Error in displaying informations");
-                RallarexTrace.Trace(3, e.ToString());
+                RallarexTrace.Trace(RallarexTrace.LEVEL_ERROR, e.ToString());
             }
 
         }
@@ -876,7 +869,7 @@ namespace AdminCS
             catch (Exception e)
             {
                 RallarexTrace.Trace("Error in displaying informations");
-                RallarexTrace.Trace(3, e.ToString());
+                RallarexTrace.Trace(RallarexTrace.LEVEL_ERROR, e.ToString());
             }
         }
 
@@ -886,7 +879,7 @@ namespace AdminCS
         /// </summary>
         public static int ConvertOxoSecurity_SecurityData(OXOSecuritySettings oxo_security, out CSSecuritySettings cs_security)
         {
-            int retCode = -38;
+            int retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
 
             RallarexTrace.Trace("ConvertOxoSecurity_SecurityData ");
             cs_security = new CSSecuritySettings();
@@ -902,19 +895,19 @@ namespace AdminCS
                 // Either case ends the method with -38.
                 cs_security.setIntPropertyByName("Security_Setting3", Convert.ToInt32(oxo_security.getPropertyValueLong("SecuritySetting3")));
                 cs_security.setIntPropertyByName("Security_Setting4", Convert.ToInt32(oxo_security.getPropertyValueLong("SecuritySetting4")));
-                retCode = 0;
+                retCode = ErrorDefinition.ACS_OK;
             }
             catch (Exception e)
             {
                 RallarexTrace.Trace(e.ToString());
-                retCode = -38;
+                retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
             }
             return retCode;
         }
 
         public static int ConvertSecurityData_OxoSecurity(CSSecuritySettings cs_security, OXOSecuritySettings oxo_security)
         {
-            int retCode = -38;
+            int retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
 
             RallarexTrace.Trace("ConvertSecurityData_OxoSecurity ");
 
@@ -932,18 +925,18 @@ namespace AdminCS
                     // fields are already written.
                     oxo_security.setPropertyValueLong("SecuritySetting3", convertValueInt(cs_security, "Security_Setting3"));
                     oxo_security.setPropertyValueLong("SecuritySetting4", convertValueInt(cs_security, "Security_Setting4"));
-                    retCode = 0;
+                    retCode = ErrorDefinition.ACS_OK;
                 }
                 else
                 {
-                    RallarexTrace.Trace(3, "The Global Properties are not initialized");
+                    RallarexTrace.Trace(RallarexTrace.LEVEL_ERROR, "The Global Properties are not initialized");
                     /* By default retCode stays invalid */
                 }
             }
             catch (Exception e)
             {
                 RallarexTrace.Trace(e.ToString());
-                retCode = -38;
+                retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
             }
             return retCode;
         }
@@ -979,7 +972,7 @@ namespace AdminCS
             catch (Exception e)
             {
                 RallarexTrace.Trace("Error in displaying informations");
-                RallarexTrace.Trace(3, e.ToString());
+                RallarexTrace.Trace(RallarexTrace.LEVEL_ERROR, e.ToString());
             }
         }
 
@@ -1001,7 +994,7 @@ namespace AdminCS
                                                                  out string attrMapMainPhoneNumber,
                                                                  out string attrMapEmail)
         {
-            int retCode = -38;
+            int retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
 
             RallarexTrace.Trace("ConvertOXOLDAPConnector_CLDAPConnector ");
 
@@ -1020,13 +1013,12 @@ namespace AdminCS
             attrMapLastName = "";
             attrMapMainPhoneNumber = "";
 
-            CLdapConnectorProperties cldapconnector = new CLdapConnectorProperties();
 
             try
             {
                 if (oxo_ldapconector == null)
                 {
-                    RallarexTrace.Trace(3, "oxo_ldapconector is NULL");
+                    RallarexTrace.Trace(RallarexTrace.LEVEL_ERROR, "oxo_ldapconector is NULL");
                 }
                 else
                 {
@@ -1065,13 +1057,13 @@ namespace AdminCS
                     attrMapMainPhoneNumber = oxo_ldapconector.getPropertyValueString("attrMapMainPhoneNumber");
                     RallarexTrace.Trace("attrMapMainPhoneNumber after COPY");
                     RallarexTrace.Trace(attrMapMainPhoneNumber);
-                    retCode = 0;
+                    retCode = ErrorDefinition.ACS_OK;
                 }
             }
             catch (Exception e)
             {
                 RallarexTrace.Trace(e.ToString());
-                retCode = -38;
+                retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
             }
             return retCode;
         }
@@ -1098,7 +1090,7 @@ namespace AdminCS
                                                                             out string attrMapCompanyName,
                                                                             out string attrMapPhotoLink)
         {
-            int retCode = -38;
+            int retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
 
             RallarexTrace.Trace("ConvertOXOLDAPConnector_CLDAPConnectorEnhanced ");
 
@@ -1120,13 +1112,12 @@ namespace AdminCS
             attrMapCompanyName = "";
             attrMapPhotoLink = "";
 
-            CLdapConnectorProperties cldapconnector = new CLdapConnectorProperties();
 
             try
             {
                 if (oxo_ldapconector == null)
                 {
-                    RallarexTrace.Trace(3, "oxo_ldapconector is NULL");
+                    RallarexTrace.Trace(RallarexTrace.LEVEL_ERROR, "oxo_ldapconector is NULL");
                 }
                 else
                 {
@@ -1178,13 +1169,13 @@ namespace AdminCS
                     attrMapPhotoLink = oxo_ldapconector.getPropertyValueString("attrMapPhotoLink");
                     RallarexTrace.Trace("attrMapPhotoLink after COPY");
                     RallarexTrace.Trace(attrMapPhotoLink);
-                    retCode = 0;
+                    retCode = ErrorDefinition.ACS_OK;
                 }
             }
             catch (Exception e)
             {
                 RallarexTrace.Trace(e.ToString());
-                retCode = -38;
+                retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
             }
             return retCode;
 
@@ -1214,7 +1205,7 @@ namespace AdminCS
                                                                             out Int64 securStartTLS,
                                                                             out Int64 securTLSCertLevel)
         {
-            int retCode = -38;
+            int retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
 
             RallarexTrace.Trace("ConvertOXOLDAPConnector_CLDAPConnectorEnhanced ");
 
@@ -1239,13 +1230,12 @@ namespace AdminCS
             securUriScheme = 0;
             securStartTLS = 0;
             securTLSCertLevel = 0;
-            CLdapConnectorProperties cldapconnector = new CLdapConnectorProperties();
 
             try
             {
                 if (oxo_ldapconector == null)
                 {
-                    RallarexTrace.Trace(3, "oxo_ldapconector is NULL");
+                    RallarexTrace.Trace(RallarexTrace.LEVEL_ERROR, "oxo_ldapconector is NULL");
                 }
                 else
                 {
@@ -1310,13 +1300,13 @@ namespace AdminCS
                     securTLSCertLevel = oxo_ldapconector.getPropertyValueLong("securTLSCertLevel");
                     RallarexTrace.Trace("securTLSCertLevel after COPY");
                     RallarexTrace.Trace(securTLSCertLevel.ToString());
-                    retCode = 0;
+                    retCode = ErrorDefinition.ACS_OK;
                 }
             }
             catch (Exception e)
             {
                 RallarexTrace.Trace(e.ToString());
-                retCode = -38;
+                retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
             }
             return retCode;
         }
@@ -1329,7 +1319,7 @@ namespace AdminCS
                                                                  out OXOLDAPConnector oxo_ldapconector,
                                                                  OxoServiceFactory OXOServiceFactory)
         {
-            int retCode = -38;
+            int retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
 
             RallarexTrace.Trace("ConvertCLDAPConnector_OXOLDAPConnector ");
             // Created before the try, so the out value is set even when -38 is returned. A null
@@ -1361,18 +1351,18 @@ namespace AdminCS
                     oxo_ldapconector.securUriScheme = cldapconnector.SecurUriScheme;
                     oxo_ldapconector.securStartTLS = cldapconnector.SecurStartTLS;
                     oxo_ldapconector.securTLSCertLevel = cldapconnector.SecurTLSCertLevel;
-                    retCode = 0;
+                    retCode = ErrorDefinition.ACS_OK;
                 }
                 else
                 {
-                    RallarexTrace.Trace(3, "The LDAP Connector Properties are not initialized");
+                    RallarexTrace.Trace(RallarexTrace.LEVEL_ERROR, "The LDAP Connector Properties are not initialized");
                     /* By default retCode stays invalid */
                 }
             }
             catch (Exception e)
             {
                 RallarexTrace.Trace(e.ToString());
-                retCode = -38;
+                retCode = ErrorDefinition.ACS_ADMIN_FAILURE;
             }
             return retCode;
 
