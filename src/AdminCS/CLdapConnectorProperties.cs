@@ -41,7 +41,7 @@ namespace AdminCS
 			// Only this constructor puts an entry under GLOBALNAME in the inherited property map.
 			// The other constructors leave that map as the base class sets it.
 			m_hProperties[GLOBALNAME] = 
-				new CSPropertyString(" ", 1);
+				new CSPropertyString(" ", CSProperty.PROPERTY_READ);
 		}
 		
 		public CLdapConnectorProperties(

@@ -40,7 +40,7 @@ namespace AdminCS {
 					iRes = 0;
 				} else {
 					RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_ERROR, "This property name does not exist : " + strName);
-					iRes = -36;
+					iRes = RallarexError.REJ_CS_PROPERTY_NAME_NOT_EXIST;
 				}
 			}			
 			return iRes;
@@ -59,7 +59,7 @@ namespace AdminCS {
 					iRes = 0;
 				} else {
 					RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_ERROR, "This property name does not exist : " + strName);
-					iRes = -36;
+					iRes = RallarexError.REJ_CS_PROPERTY_NAME_NOT_EXIST;
 				}
 			}			
 			return iRes;
@@ -84,11 +84,11 @@ namespace AdminCS {
 						iRes = 0;
 					} else {
 						RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_ERROR, "The property " + strName + " is not an integer value");
-						iRes = -37;
+						iRes = RallarexError.REJ_CS_PROPERTY_INCOMPATIBLE_TYPE;
 					}
 				} else {
 					RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_ERROR, "This property name does not exist : " + strName);
-					iRes = -36;
+					iRes = RallarexError.REJ_CS_PROPERTY_NAME_NOT_EXIST;
 				}
 			}			
 			return iRes;
@@ -113,11 +113,11 @@ namespace AdminCS {
 						iRes = 0;
 					} else {
 						RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_ERROR, "The property " + strName + " is not a string value");
-						iRes = -37;
+						iRes = RallarexError.REJ_CS_PROPERTY_INCOMPATIBLE_TYPE;
 					}
 				} else {
 					RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_ERROR, "This property name does not exist : " + strName);
-					iRes = -36;
+					iRes = RallarexError.REJ_CS_PROPERTY_NAME_NOT_EXIST;
 				}
 			}			
 			return iRes;
@@ -142,11 +142,11 @@ namespace AdminCS {
 						iRes = 0;
 					} else {
 						RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_ERROR, "The property " + strName + " is not a DateTime value");
-						iRes = -37;
+						iRes = RallarexError.REJ_CS_PROPERTY_INCOMPATIBLE_TYPE;
 					}
 				} else {
 					RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_ERROR, "This property name does not exist : " + strName);
-					iRes = -36;
+					iRes = RallarexError.REJ_CS_PROPERTY_NAME_NOT_EXIST;
 				}
 			}			
 			return iRes;
@@ -178,11 +178,11 @@ namespace AdminCS {
 					iRes = 0;
 				} else {
 					RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_ERROR, "The property " + strName + " is not an integer value");
-					iRes = -37;
+					iRes = RallarexError.REJ_CS_PROPERTY_INCOMPATIBLE_TYPE;
 				}
 			} else {
 				RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_ERROR, "This property name does not exist : " + strName);
-				iRes = -36;
+				iRes = RallarexError.REJ_CS_PROPERTY_NAME_NOT_EXIST;
 			}
 			return iRes;
 		}
@@ -206,11 +206,11 @@ namespace AdminCS {
 						iRes = 0;
 					} else {
 						RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_ERROR, "The property " + strName + " is not a compatible property");
-						iRes = -37;
+						iRes = RallarexError.REJ_CS_PROPERTY_INCOMPATIBLE_TYPE;
 					}
 				} else {
 					RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_ERROR, "This property name does not exist : " + strName);
-					iRes = -36;
+					iRes = RallarexError.REJ_CS_PROPERTY_NAME_NOT_EXIST;
 				}
 			}
 			return iRes;
@@ -242,11 +242,11 @@ namespace AdminCS {
 					RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_DEBUG, "setStringPropertyByName OK , value = " + ((CSPropertyString)m_hProperties[strName]).Value);
 				} else {
 					RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_ERROR, "The property " + strName + " is not a string value");
-					iRes = -37;
+					iRes = RallarexError.REJ_CS_PROPERTY_INCOMPATIBLE_TYPE;
 				}
 			} else {
 				RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_ERROR, "This property name does not exist : " + strName);
-				iRes = -36;
+				iRes = RallarexError.REJ_CS_PROPERTY_NAME_NOT_EXIST;
 			}
 			return iRes;
 		}
@@ -269,18 +269,17 @@ namespace AdminCS {
 			if (m_hProperties.ContainsKey(strName)) {
 				CSProperty prop = (CSProperty)m_hProperties[strName];
 				if (prop.GetType() == typeof(CSPropertyDateTime)) {
-					DateTime dtAux = dtValue;
-					((CSPropertyDateTime)prop).Value = dtAux;
+					((CSPropertyDateTime)prop).Value = dtValue;
 					if (synchronise) prop.SyncProperty();
 					iRes = 0;
 					RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_DEBUG, "setDateTimePropertyByName OK , value = " + ((CSPropertyDateTime)prop).Value.ToString());
 				} else {
 					RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_ERROR, "The property " + strName + " is not a DateTime value");
-					iRes = -37;
+					iRes = RallarexError.REJ_CS_PROPERTY_INCOMPATIBLE_TYPE;
 				}
 			} else {
 				RallarexTrace.Trace(RallarexTrace.TraceError.TRACE_ERROR, "This property name does not exist : " + strName);
-				iRes = -36;
+				iRes = RallarexError.REJ_CS_PROPERTY_NAME_NOT_EXIST;
 			}
 			return iRes;
 		}

@@ -25,14 +25,14 @@ namespace AdminCS
 		public CSSecuritySettings()
 		{
 			// The text settings start as a single space, not empty.
-			m_hProperties[SMTP_USERNAME] = new CSPropertyString(" ", 2);
-			m_hProperties[SMTP_PASSWORD] = new CSPropertyString(" ", 2);
-			m_hProperties[ADMIN_EMAILID] = new CSPropertyString(" ", 2);
-			m_hProperties[SECURITY_SETTINGS1] = new CSPropertyString(" ", 2);
-			m_hProperties[SECURITY_SETTINGS2] = new CSPropertyString(" ", 2);
+			m_hProperties[SMTP_USERNAME] = new CSPropertyString(" ", CSProperty.PROPERTY_WRITE);
+			m_hProperties[SMTP_PASSWORD] = new CSPropertyString(" ", CSProperty.PROPERTY_WRITE);
+			m_hProperties[ADMIN_EMAILID] = new CSPropertyString(" ", CSProperty.PROPERTY_WRITE);
+			m_hProperties[SECURITY_SETTINGS1] = new CSPropertyString(" ", CSProperty.PROPERTY_WRITE);
+			m_hProperties[SECURITY_SETTINGS2] = new CSPropertyString(" ", CSProperty.PROPERTY_WRITE);
 			// Settings 3 and 4 are numeric and start at 0.
-			m_hProperties[SECURITY_SETTINGS3] = new CSPropertyLong(0, 2);
-			m_hProperties[SECURITY_SETTINGS4] = new CSPropertyLong(0, 2);
+			m_hProperties[SECURITY_SETTINGS3] = new CSPropertyLong(0, CSProperty.PROPERTY_WRITE);
+			m_hProperties[SECURITY_SETTINGS4] = new CSPropertyLong(0, CSProperty.PROPERTY_WRITE);
 		}
 	}
 }
