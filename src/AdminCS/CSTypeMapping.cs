@@ -613,10 +613,10 @@ namespace AdminCS
 
                 convertValueIntFromOXO(oxo_global, "v24port", cs_global, "V24port");
                 /* Bit 2 */
-                Int64 nTmpValue;
+                Int64 nInService;
                 // This is read before the version test because both branches use it. A value
                 // outside the int range throws and ends the method with -38.
-                nTmpValue = System.Convert.ToInt32(oxo_global.getPropertyValueLong("vmailNotification_inService"));
+                nInService = System.Convert.ToInt32(oxo_global.getPropertyValueLong("vmailNotification_inService"));
                 /* Starting with OXOone/RCE , that is Release 510, options and service are splitted */
                 if (CompareOxoVersion(oxo_global.getPropertyValueString("oxo_release"), OXO_RELEASE_510) < 0)
                 {
@@ -624,7 +624,7 @@ namespace AdminCS
                     // read, because that compares as -1. The in-service value is then stored
                     // whole, and activation comes from defaultVmailNotificationOptions. A null
                     // oxo_release makes Regex.Match throw, which ends the method with -38.
-                    cs_global.setIntPropertyByName("EmailNotification_InService", (int)nTmpValue);
+                    cs_global.setIntPropertyByName("EmailNotification_InService", (int)nInService);
                     cs_global.setIntPropertyByName("EmailNotification_activate", System.Convert.ToInt32(oxo_global.getPropertyValueLong("defaultVmailNotificationOptions")));
                 }
                 else /* since R5.1 options is saved in a single bitfield in DefaultVmailNotificationOptions of database */
@@ -632,8 +632,8 @@ namespace AdminCS
                     // From 510 on, mask 2 gives the in-service flag and mask 1 gives activation.
                     // For example, 3 gives 1 and 1, and 2 gives 1 and 0. Any higher bits are
                     // dropped.
-                    cs_global.setIntPropertyByName("EmailNotification_InService", (nTmpValue & CSGlobalData.EMAIL_NOTIF_IN_SERVICE_MASK) != 0 ? 1 : 0);
-                    cs_global.setIntPropertyByName("EmailNotification_activate", (nTmpValue & CSGlobalData.EMAIL_NOTIF_ACTIVATE_MASK) != 0 ? 1 : 0);
+                    cs_global.setIntPropertyByName("EmailNotification_InService", (nInService & CSGlobalData.EMAIL_NOTIF_IN_SERVICE_MASK) != 0 ? 1 : 0);
+                    cs_global.setIntPropertyByName("EmailNotification_activate", (nInService & CSGlobalData.EMAIL_NOTIF_ACTIVATE_MASK) != 0 ? 1 : 0);
                 }
 
                 // This is copied for every release, so below 510 it holds the same number as
