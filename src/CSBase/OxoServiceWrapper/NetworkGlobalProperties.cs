@@ -46,26 +46,25 @@ namespace CSBase.OxoServiceWrapper
             OXONode[] ret = new OXONode[_nbNodes];
             for (int i = 0; i < _nbNodes; i++)
 		    {
-				object t = oxoNodes[i];
-	            ret[i] = new OXONode(t, version);
+	            ret[i] = new OXONode(oxoNodes[i], version);
 		    }
             return ret; 
 		}
 		
 		public void setOxoNodes(OXONode[] oxoNodes)
 		{
-			int __length = oxoNodes.Length;
+			int length = oxoNodes.Length;
 			// An empty input array leaves the stored nodes unchanged.
-			if (__length > 0)
+			if (length > 0)
 			{
 				// The array is built with the element type of the first node's inner object, so
 				// SetValue receives an array of the generated type.
-				object[] __value = (object[]) Array.CreateInstance( oxoNodes[0].m_inner.GetType(), __length);
-				for (int __i=0; __i<__length ;__i++)
+				object[] nodes = (object[]) Array.CreateInstance( oxoNodes[0].m_inner.GetType(), length);
+				for (int i=0; i<length ;i++)
 				{
-					__value[__i] = oxoNodes[__i].m_inner;
+					nodes[i] = oxoNodes[i].m_inner;
 				}
-				m_inner.GetType().GetProperty(OXO_NODES).SetValue(m_inner, __value, null);
+				m_inner.GetType().GetProperty(OXO_NODES).SetValue(m_inner, nodes, null);
 			}
 		}
 	}

@@ -48,11 +48,10 @@ namespace CSBase.OxoServiceWrapper
 				return (NomadicMode )Enum.Parse(typeof(NomadicMode), m_inner.GetType().GetProperty(NOMADIC_MODE).GetValue(m_inner, null).ToString());
 			}
 			set{
-				String type = NOMADIC_MODE;
                 // The enum type is taken from the generated property, so each service version gets
                 // its own enum type.
-                Type fieldType = m_inner.GetType().GetProperty(type).PropertyType;
-                m_inner.GetType().GetProperty(type).SetValue(m_inner, Enum.Parse(fieldType, value.ToString()), null);
+                Type fieldType = m_inner.GetType().GetProperty(NOMADIC_MODE).PropertyType;
+                m_inner.GetType().GetProperty(NOMADIC_MODE).SetValue(m_inner, Enum.Parse(fieldType, value.ToString()), null);
 			}
 		}
 	}

@@ -117,26 +117,25 @@ namespace CSBase.OxoServiceWrapper
 		{
             // Unlike most accessors here, a property this version lacks is reported as
             // FieldNotPresentException rather than a NullReferenceException.
-            PropertyInfo v95 = m_inner.GetType().GetProperty(SHORT_OXO_USER);
-            if(v95 == null)
+            PropertyInfo property = m_inner.GetType().GetProperty(SHORT_OXO_USER);
+            if(property == null)
                   throw new FieldNotPresentException();
 
-            object[] shorttab95 = (object[])v95.GetValue(m_inner, null);
-            ShortOXOUser[] shortOXOUsers95 = null;
-            int v95length = 0;
+            object[] shortUsers = (object[])property.GetValue(m_inner, null);
+            ShortOXOUser[] shortOXOUsers = null;
+            int length = 0;
             // A null array from the service gives a zero-length result, not null.
-            if (shorttab95 != null)
-                   v95length = shorttab95.Length;
-            shortOXOUsers95 = new ShortOXOUser[v95length];
-            for (int i = 0; i < shortOXOUsers95.Length; i++)
+            if (shortUsers != null)
+                   length = shortUsers.Length;
+            shortOXOUsers = new ShortOXOUser[length];
+            for (int i = 0; i < shortOXOUsers.Length; i++)
             {
-              object a95 =  shorttab95[i];
               // Each element is wrapped with this object's version, so nested accessors resolve
               // against the same version.
-              shortOXOUsers95[i] = new ShortOXOUser(a95, version); 
+              shortOXOUsers[i] = new ShortOXOUser(shortUsers[i], version); 
             }
                    
-            return (shortOXOUsers95);
+            return (shortOXOUsers);
 		}
 		
 		public void setShortOXOUsers(ShortOXOUser[] shortOXOUsers)

@@ -47,10 +47,9 @@ namespace CSBase.OxoServiceWrapper
                 return Convert.ToUInt32(m_inner.GetType().GetProperty(DURATION).GetValue(m_inner, null));
 			}
 			set{				
-                String type = DURATION;
 				// The generated property takes an int. A value such as 3000000000 throws
 				// OverflowException from Convert.ToInt32.
-				m_inner.GetType().GetProperty(type).SetValue(m_inner, Convert.ToInt32(value), null);
+				m_inner.GetType().GetProperty(DURATION).SetValue(m_inner, Convert.ToInt32(value), null);
 			}
 		}
 	
