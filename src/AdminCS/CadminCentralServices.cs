@@ -57,7 +57,7 @@ namespace AdminCS
     {
       // The try and the catch both overwrite this value, so it is never returned as is. A caller
       // who sees -38 got it from the mapper or from ManageException. The same holds for every
-      // method below that starts from -38.
+      // method below that starts from ACS_ADMIN_FAILURE.
       int error = ErrorDefinition.ACS_ADMIN_FAILURE;
 
       try
