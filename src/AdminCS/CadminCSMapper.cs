@@ -2018,7 +2018,6 @@ namespace AdminCS
 				CSBase.OxoServiceWrapper.LDAPConnectorProperties oldapcon;
 				CSBase.OxoServiceWrapper.LDAPConnectors oldapcons = m_OxoServiceFactory.CreateLDAPConnectors();
 
-				oldapcon = m_OxoServiceFactory.CreateLDAPConnectorProperties();
 				if (CSTypeMapping.ConvertCLDAPConnector_OXOLDAPConnector(cldapcon, out oldapcon, m_OxoServiceFactory) == CSBase.ErrorDefinition.ACS_OK)
 				{
 					oldapcons.oxoLDAPConnector1 = oldapcon;
@@ -2107,7 +2106,6 @@ namespace AdminCS
 				CSBase.OxoServiceWrapper.LDAPConnectorProperties oldapcon;
 				CSBase.OxoServiceWrapper.LDAPConnectors oldapcons = m_OxoServiceFactory.CreateLDAPConnectors();
 
-				oldapcon = m_OxoServiceFactory.CreateLDAPConnectorProperties();
 				if (CSTypeMapping.ConvertCLDAPConnector_OXOLDAPConnector(cldapcon, out oldapcon, m_OxoServiceFactory) == CSBase.ErrorDefinition.ACS_OK)
 				{
 					oldapcons.oxoLDAPConnector1 = oldapcon;
